@@ -1,0 +1,379 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace 低压伺服调试软件
+{
+    public partial class Form6 : Form
+    {
+
+        public static Form6 Instance;
+        public static bool reset_ing = false;
+        public static int tick = 0;
+        public static int time_out_count = 0;
+        public static bool enter_quick_reset_windows = false;
+  
+        public Form6()
+        {
+            InitializeComponent();
+            // The static step method reaches the controls through this field.
+            Instance = this;
+
+        }
+
+        private void Form6_Load(object sender, EventArgs e)
+        {
+            enter_quick_reset_windows = true;
+        }
+
+        private void button一键恢复_Click(object sender, EventArgs e)
+        {
+            progressBar1.Value = 0;
+            // With no box ticked, nothing starts.
+            if (this.checkBox1.Checked || this.checkBox2.Checked || this.checkBox3.Checked || this.checkBox4.Checked || this.checkBox5.Checked)
+            {
+                reset_ing = true;
+                tick = 0;
+                time_out_count = 0;
+                // The last step runs at tick 151, so the bar needs a Maximum of 151. Setting Value
+                // above Maximum throws.
+                progressBar1.Maximum = 150 + 1;
+            }
+        }
+
+        //一键恢复功能主体函数
+        public static void fast_reset_default_step_process()
+        {
+            string s_temp; //临时存放读取值
+            // This is the read-back that confirms the unlock code. It is read on every call and
+            // compared as text, so it must show exactly "496".
+            s_temp = Form1.Instance.dataGridView1.Rows[Sqlcode.H02_30].Cells[Form5.Param_TB_Column_Name.当前值].Value.ToString();
+
+            // Both abort checks run before the idle check and clear reset_ing. The idle branch
+            // below then resets the bar and counters on the same call.
+            if ((Form1.modeName == "离线模式") && reset_ing)
+            {
+                Instance.label提示框.ForeColor = Color.Red;
+                Instance.label提示框.Text = "下载时通讯被断开，强制中断！！";
+                Instance.progressBar1.Value = 0;
+                time_out_count = 0;
+                tick = 0;
+                reset_ing = false;
+            }
+
+            if (Form1.son && reset_ing) //使能
+            {
+                Instance.label提示框.ForeColor = Color.Red;
+                Instance.label提示框.Text = "需要断开使能再操作！！";
+                Instance.progressBar1.Value = 0;
+                time_out_count = 0;
+                tick = 0;
+                reset_ing = false;
+            }
+
+            // While idle, each call only resets the bar and counters.
+            if (reset_ing == false)
+            {
+                Instance.progressBar1.Value = 0;
+                time_out_count = 0;
+                tick = 0;
+                return;
+            }
+
+            // tick is the step counter. Each 30-tick block handles one checkbox: blocks start at
+            // 1, 31, 61, 91 and 121, in the order box 5, 4, 3, 2, 1, and 151 finishes. The same
+            // value drives the bar, so it must stay within Maximum.
+            tick++;
+            Instance.progressBar1.Value = tick;
+
+            Instance.label提示框.ForeColor = Color.Black;
+
+            // No step matches ticks 2–3 or 6–30, so those calls only move the bar. This spaces the
+            // check after the unlock write, and the next block after the selection write. Example
+            // with only box 1 ticked: 1, 31, 61 and 91 each jump ahead, 121 writes the code, 124
+            // confirms, 125 writes selection 1, and 151 finishes.
+            if (tick == 1)
+            {
+                if (Instance.checkBox5.Checked == false)
+                {
+                    // This is 30 rather than 31 because the next call increments before matching.
+                    // It jumps straight to box 4's block.
+                    tick = 30;
+                }
+                else
+                {
+                    // The write goes out through Form1's modbus fields. The unlock code goes to
+                    // H02_30 before each selection is written to H02_31.
+                    Form1.modbus_Down_Flag = 2;
+                    Form1.modbus_Down_Addr = Sqlcode.funNameToAddr("H02_30");
+                    Form1.modbus_Down_Value[0] = 496;
+                    Instance.label提示框.Text = "正在下载H02-30密码496";
+                    // The miss count is restarted per block, so each unlock wait gets its own 30
+                    // misses.
+                    time_out_count = 0;
+                }
+
+                return;
+            }
+
+            if (tick == 3 + 1)
+            {
+                if (s_temp != "496")
+                {
+                    // The decrement cancels the next call's increment, so tick holds at 4 until
+                    // the read-back matches. More than 30 misses aborts the whole run, and later
+                    // boxes are left unwritten.
+                    tick--;
+                    time_out_count++;
+                }
+
+                if (time_out_count > 30)
+                {
+                    // The error is left in Form1's fields rather than shown here.
+                    Form1.my_MessageBoxgrade = Form5.Show_Head.错误;
+                    Form1.my_MessageBoxwarning = "H02-30密码496未下载进去，超时请重试";
+                    Instance.progressBar1.Value = 0;
+                    time_out_count = 0;
+                    tick = 0;
+                    reset_ing = false;
+                    return;
+                }
+            }
+            else if (tick == (5))
+            {
+                Form1.modbus_Down_Flag = 2;
+                Form1.modbus_Down_Addr = Sqlcode.funNameToAddr("H02_31");
+                Form1.modbus_Down_Value[0] = 5;
+                Instance.label提示框.Text = "正在下载H02-30选择项5";
+
+                return;
+            }
+
+            if (tick == 31)
+            {
+                if (Instance.checkBox4.Checked == false)
+                {
+                    tick = 60;
+                }
+                else
+                {
+                    Form1.modbus_Down_Flag = 2;
+                    Form1.modbus_Down_Addr = Sqlcode.funNameToAddr("H02_30");
+                    Form1.modbus_Down_Value[0] = 496;
+                    Instance.label提示框.Text = "正在下载H02-30密码496";
+                    time_out_count = 0;
+                }
+
+                return;
+            }
+
+            if (tick == 33 + 1)
+            {
+                if (s_temp != "496")
+                {
+                    tick--;
+                    time_out_count++;
+                }
+
+                if (time_out_count > 30)
+                {
+                    Form1.my_MessageBoxgrade = Form5.Show_Head.错误;
+                    Form1.my_MessageBoxwarning = "H02-30密码496未下载进去，超时请重试";
+                    Instance.progressBar1.Value = 0;
+                    time_out_count = 0;
+                    tick = 0;
+                    reset_ing = false;
+                    return;
+                }
+            }
+            else if (tick == 35)
+            {
+                Form1.modbus_Down_Flag = 2;
+                Form1.modbus_Down_Addr = Sqlcode.funNameToAddr("H02_31");
+                Form1.modbus_Down_Value[0] = 4;
+                Instance.label提示框.Text = "正在下载H02-30选择项4";
+
+                return;
+            }
+
+            if (tick == 61)
+            {
+                if (Instance.checkBox3.Checked == false)
+                {
+                    tick = 90;
+                }
+                else
+                {
+                    Form1.modbus_Down_Flag = 2;
+                    Form1.modbus_Down_Addr = Sqlcode.funNameToAddr("H02_30");
+                    Form1.modbus_Down_Value[0] = 496;
+                    Instance.label提示框.Text = "正在下载H02-30密码496";
+                    time_out_count = 0;
+                }
+
+                return;
+            }
+
+            if (tick == 63 + 1)
+            {
+                if (s_temp != "496")
+                {
+                    tick--;
+                    time_out_count++;
+                }
+
+                if (time_out_count > 30)
+                {
+                    Form1.my_MessageBoxgrade = Form5.Show_Head.错误;
+                    Form1.my_MessageBoxwarning = "H02-30密码496未下载进去，超时请重试";
+                    Instance.progressBar1.Value = 0;
+                    time_out_count = 0;
+                    tick = 0;
+                    reset_ing = false;
+                    return;
+                }
+            }
+            else if (tick == (65))
+            {
+                Form1.modbus_Down_Flag = 2;
+                Form1.modbus_Down_Addr = Sqlcode.funNameToAddr("H02_31");
+                Form1.modbus_Down_Value[0] = 3;
+                Instance.label提示框.Text = "正在下载H02-30选择项3";
+
+                return;
+            }
+
+            if (tick == 91)
+            {
+                if (Instance.checkBox2.Checked == false)
+                {
+                    tick = 120;
+                }
+                else
+                {
+                    Form1.modbus_Down_Flag = 2;
+                    Form1.modbus_Down_Addr = Sqlcode.funNameToAddr("H02_30");
+                    Form1.modbus_Down_Value[0] = 496;
+                    Instance.label提示框.Text = "正在下载H02-30密码496";
+                    time_out_count = 0;
+                }
+
+                return;
+            }
+
+            if (tick == 93 + 1)
+            {
+                if (s_temp != "496")
+                {
+                    tick--;
+                    time_out_count++;
+                }
+
+                if (time_out_count > 30)
+                {
+                    Form1.my_MessageBoxgrade = Form5.Show_Head.错误;
+                    Form1.my_MessageBoxwarning = "H02-30密码496未下载进去，超时请重试";
+                    Instance.progressBar1.Value = 0;
+                    time_out_count = 0;
+                    tick = 0;
+                    reset_ing = false;
+                    return;
+                }
+            }
+            else if (tick == 95)
+            {
+                Form1.modbus_Down_Flag = 2;
+                Form1.modbus_Down_Addr = Sqlcode.funNameToAddr("H02_31");
+                Form1.modbus_Down_Value[0] = 2;
+                Instance.label提示框.Text = "正在下载H02-30选择项2";
+
+                return;
+            }
+
+            if (tick == 121)
+            {
+                if (Instance.checkBox1.Checked == false)
+                {
+                    tick = 150;
+                }
+                else
+                {
+                    Form1.modbus_Down_Flag = 2;
+                    Form1.modbus_Down_Addr = Sqlcode.funNameToAddr("H02_30");
+                    Form1.modbus_Down_Value[0] = 496;
+                    Instance.label提示框.Text = "正在下载H02-30密码496";
+                    time_out_count = 0;
+                }
+
+                return;
+            }
+
+            if (tick == 123 + 1)
+            {
+                if (s_temp != "496")
+                {
+                    tick--;
+                    time_out_count++;
+                }
+
+                if (time_out_count > 30)
+                {
+                    Form1.my_MessageBoxgrade = Form5.Show_Head.错误;
+                    Form1.my_MessageBoxwarning = "H02-30密码496未下载进去，超时请重试";
+                    Instance.progressBar1.Value = 0;
+                    time_out_count = 0;
+                    tick = 0;
+                    reset_ing = false;
+                    return;
+                }
+            }
+            else if (tick == 125)
+            {
+                Form1.modbus_Down_Flag = 2;
+                Form1.modbus_Down_Addr = Sqlcode.funNameToAddr("H02_31");
+                Form1.modbus_Down_Value[0] = 1;
+                Instance.label提示框.Text = "正在下载H02-30选择项1";
+
+                return;
+            }
+
+            if (tick == 151)
+            {
+                Instance.label提示框.ForeColor = Color.Green;
+                Instance.label提示框.Text = "一键恢复结束！！";
+                Instance.progressBar1.Value = 0;
+                time_out_count = 0;
+                tick = 0;
+                reset_ing = false;
+            }
+
+        }
+        private void Form6_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            // Closing is always cancelled and the form is only hidden, so Instance stays valid for
+            // the static step method. Cancelling the prompt keeps the run going.
+            e.Cancel = true;
+            if (reset_ing)
+            {
+                if (MessageBox.Show("一键恢复还未结束，是否强制退出？", Form5.Show_Head.询问, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
+                {
+                    Instance.progressBar1.Value = 0;
+                    time_out_count = 0;
+                    tick = 0;
+                    reset_ing = false;
+                    this.Visible = false;
+                    enter_quick_reset_windows = false;
+                }
+            }
+            else
+            {
+                Instance.progressBar1.Value = 0;
+                time_out_count = 0;
+                tick = 0;
+                reset_ing = false;
+                this.Visible = false;
+                enter_quick_reset_windows = false;
+            }
+        } //关闭窗口之前
+    }
+}//namespase
