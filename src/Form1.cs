@@ -50,8 +50,13 @@ namespace 低压伺服调试软件
             Type type3 = this.dataGridView_402.GetType();
             type3.GetProperty("DoubleBuffered", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(this.dataGridView_402, true, null);
         }
+        static public Form1 Instance { get { return F1; } }    // F1 的另一个名字
         public static ushort modbus_Down_Flag = 0;
         public static ushort modbus_Down_Addr = 0;
+        public static ushort[] modbus_Down_Value = new ushort[1];   //排队下发的值
+        public static ushort[] currt_word_seq = new ushort[1];      //32位参数的字序（H0C_26），1 低字在前
+        public static ushort[] first_mcuVersion = new ushort[1];    //驱动软件版本（0x0100）
+        bool first_formIsLoad = false;
 
         public static ushort[] read_arry = new ushort[130];
         static public ushort[] send_arry = new ushort[131];
@@ -551,6 +556,7 @@ namespace 低压伺服调试软件
             // The CurrencyManager is fetched after EndEdit commits any pending cell edit and
             // before the grid is repopulated for the chosen group.
             cm = (CurrencyManager)BindingContext[F1.dataGridView1.DataSource];
+            cm.Position = 0;    // Mono 的 SuspendBinding 不移开当前行，先把它停到第 0 行
 
             Tab1.treeView_param_group_select_show(e.Node.Text);
         }
@@ -737,6 +743,393 @@ namespace 低压伺服调试软件
                     }
                 }
             }
+        }
+        #endregion
+
+        public static void forcedClosingroutine(string text, string head)
+        {
+            MessageBox.Show(text, head, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            Environment.Exit(0);
+        }
+
+        #region //------扫描结果显示---------//
+        private void backgroundWorker2_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            int code = (int)e.UserState;
+            string[] texts = { Form5.Show_Text.串口参数设置失败, Form5.Show_Text.扫描已停止, Form5.Show_Text.正在扫描, Form5.Show_Text.扫描成功,
+                               Form5.Show_Text.通讯超时, Form5.Show_Text.未找到伺服, Form5.Show_Text.找到的伺服版本不匹配 };
+            label通讯连接提示.ForeColor = code == 3 ? Color.Green : code == 2 ? Color.Black : Color.Red;
+            label通讯连接提示.Text = texts[code];
+            if (code == 2)
+            {
+                label通讯连接提示.Text += station + " / " + modbus.SerialPort1.BaudRate;
+            }
+            if (code == 3)
+            {
+                //找到的站号与串口参数填入通讯设置
+                text站号.Text = station.ToString();
+                combox波特率.Text = modbus.SerialPort1.BaudRate.ToString();
+                combox校验.Text = ((int)modbus.SerialPort1.Parity).ToString();
+                combox停止位.Text = ((int)modbus.SerialPort1.StopBits).ToString();
+            }
+        }
+
+        private void backgroundWorker2_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            modbus.SerialPort1.Close();
+            Tab0.Control_Enabled("停止扫描");
+        }
+        #endregion
+
+        #region //------通讯连接与断开---------//
+        private void button通讯连接_Click(object sender, EventArgs e)
+        {
+            if (backgroundWorker1.IsBusy)
+            {
+                return;
+            }
+            try
+            {
+                modbus.SerialPort1.Close();
+                modbus.SerialPort1.PortName = combox串口名称.Text;
+                modbus.SerialPort1.BaudRate = Convert.ToInt32(combox波特率.Text);
+                modbus.SerialPort1.Parity = (Parity)Convert.ToInt32(combox校验.Text);
+                modbus.SerialPort1.StopBits = (StopBits)Convert.ToInt32(combox停止位.Text);
+                modbus.SerialPort1.DataBits = 8;
+                station = Convert.ToByte(text站号.Text);
+                modbus.SerialPort1.Open();
+            }
+            catch (Exception ex)
+            {
+                my_MessageBoxgrade = Form5.Show_Head.错误;
+                my_MessageBoxwarning = ex.Message;
+                return;
+            }
+            DgvRefreshIsBusy = false;
+            if (station == 0)   //广播：不读任何数据
+            {
+                ControlZoom.com_broadcast_state_control_show_Init("广播模式", Form5.Modbus_Stu_Text.广播模式);
+                dataGridView1.Columns[Form5.Param_TB_Column_Name.设置值].ReadOnly = false;   // 同下
+                backgroundWorker1.RunWorkerAsync();
+                return;
+            }
+            first_mcuVersion = modbus.Modbus_Read_reg(station, 0x0100, 1);
+            if (modbus.modbus_Tx_Status == 0 && (first_mcuVersion[0] < min_ver || first_mcuVersion[0] > max_ver))
+            {
+                modbus.SerialPort1.Close();
+                my_MessageBoxgrade = Form5.Show_Head.错误;
+                my_MessageBoxwarning = Form5.Show_Text.驱动版本不匹配 + first_mcuVersion[0];
+                return;
+            }
+            if (modbus.modbus_Tx_Status == 0)
+            {
+                currt_word_seq = modbus.Modbus_Read_reg(station, Sqlcode.funNameToAddr("H0C_26"), 1);
+            }
+            if (modbus.modbus_Tx_Status != 0)
+            {
+                modbus.SerialPort1.Close();
+                my_MessageBoxgrade = Form5.Show_Head.错误;
+                my_MessageBoxwarning = Form5.Show_Text.驱动无应答;
+                return;
+            }
+            if (first_mcuVersion[0] >= dynamic_ver)
+            {
+                //新版本驱动上报自己的参数列表
+                Sqlcode.queryShowParamToDrive(0xF000, 0xF001);
+                if (modbus.modbus_Tx_Status != 0)
+                {
+                    modbus.SerialPort1.Close();
+                    return;
+                }
+                Sqlcode.sql_QueryBigTabel();
+            }
+            else
+            {
+                Sqlcode.sql_QuerySmlTabel();
+            }
+            if (radioButton超高转速产品.Checked)
+            {
+                ControlZoom.hi_speed_motor_greater6000rpm_show_Init();
+            }
+            if (radioButton高压380V产品.Checked)
+            {
+                ControlZoom.hv380Vdrive_param_unit_show_Init();
+            }
+            ControlZoom.com_on_line_state_control_show_Init("通讯模式", Form5.Modbus_Stu_Text.通讯连接中);
+            // .NET 放开单元格只读时会同时放开只读列，Mono 不会：这里放开列，各单元格的只读照旧
+            dataGridView1.Columns[Form5.Param_TB_Column_Name.设置值].ReadOnly = false;
+            backgroundWorker1.RunWorkerAsync();
+        }
+
+        private void button通讯断开_Click(object sender, EventArgs e)
+        {
+            backgroundWorker1.CancelAsync();
+            while (backgroundWorker1.IsBusy)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            modbus.SerialPort1.Close();
+            ControlZoom.com_off_line_state_control_show_Init("离线模式", Form5.Modbus_Stu_Text.通讯离线中_请连接通讯);
+        }
+
+        // 通讯线程：先下发排队的写操作，在线时再分块读取全部参数
+        private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
+        {
+            int lost = 0;
+            while (!backgroundWorker1.CancellationPending)
+            {
+                if (modbus_Down_Flag == 2)
+                {
+                    modbus.Modbus_Write_reg(station, modbus_Down_Addr, modbus_Down_Value);
+                    modbus_Down_Flag = 0;
+                }
+                if (modeName == "通讯模式" && !DgvRefreshIsBusy)
+                {
+                    List<ushort> words = new List<ushort>();
+                    for (int k = 0; k < Sqlcode.StartAddress.Count; k++)
+                    {
+                        words.AddRange(modbus.Modbus_Read_reg(station, Sqlcode.StartAddress[k], Sqlcode.Registerlength[k]));
+                        if (modbus.modbus_Tx_Status != 0)
+                            break;
+                    }
+                    if (modbus.modbus_Tx_Status != 0)
+                    {
+                        //连续 3 次读不到数据，判为通讯中断
+                        if (++lost >= 3)
+                        {
+                            backgroundWorker1.ReportProgress(0, null);
+                            return;
+                        }
+                    }
+                    else
+                    {
+                        lost = 0;
+                        DgvRefreshIsBusy = true;
+                        backgroundWorker1.ReportProgress(0, words.ToArray());
+                    }
+                }
+                Thread.Sleep(50);
+            }
+            e.Cancel = true;
+        }
+
+        // 在界面线程刷新表格与各监控显示
+        private void backgroundWorker1_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            ushort[] words = e.UserState as ushort[];
+            if (words == null)
+            {
+                modbus.SerialPort1.Close();
+                ControlZoom.com_off_line_state_control_show_Init("离线模式", Form5.Modbus_Stu_Text.通讯离线中_请连接通讯);
+                my_MessageBoxgrade = Form5.Show_Head.错误;
+                my_MessageBoxwarning = Form5.Show_Text.驱动无应答;
+                return;
+            }
+            if (modeName == "通讯模式")
+            {
+                Tab1.mov_DataGridView(dataGridView1, words);
+                currt_word_seq[0] = words[Sqlcode.H0C_26_com_word_seq_register_list_id];
+                son = Convert.ToInt32(dataGridView1.Rows[Sqlcode.H30_01].Cells[Form5.Param_TB_Column_Name.当前值].Value) != 0;
+                Tab1.read_status_data_process();
+                if (Tab2.chart_Run)
+                {
+                    Tab2.chart_start();
+                }
+            }
+            DgvRefreshIsBusy = false;
+        }
+
+        // 定时器：显示排队的提示框和报文，推进一键恢复的步骤
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            if (my_MessageBoxwarning != "")
+            {
+                string grade = my_MessageBoxgrade, warning = my_MessageBoxwarning;
+                my_MessageBoxgrade = "";
+                my_MessageBoxwarning = "";
+                MessageBox.Show(warning, grade, MessageBoxButtons.OK, grade == Form5.Show_Head.错误 ? MessageBoxIcon.Error : grade == Form5.Show_Head.警告 ? MessageBoxIcon.Warning : MessageBoxIcon.Information);
+            }
+            if (label1报文计数.Text != modbus.printCN.ToString())
+            {
+                textBox报文显示区.Text = modbus.printTX;
+                textBox报文显示区.SelectionStart = textBox报文显示区.TextLength;
+                textBox报文显示区.ScrollToCaret();
+                label1报文计数.Text = modbus.printCN.ToString();
+            }
+            if (Form6.enter_quick_reset_windows)
+            {
+                Form6.fast_reset_default_step_process();
+            }
+        }
+        #endregion
+
+        #region //------Tab1参数表格操作---------//
+        private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            combox_dg.Visible = false;
+            if (e.RowIndex < 0 || e.ColumnIndex < 0 || dataGridView1.Columns[e.ColumnIndex].Name != Form5.Param_TB_Column_Name.设置值 || dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly)
+            {
+                return;
+            }
+            string funName = dataGridView1.Rows[e.RowIndex].Cells[Form5.Param_TB_Column_Name.功能编号].Value.ToString();
+            if (Tab1.cell_Judge_Combox(funName))
+            {
+                Tab1.combox_show(funName);
+            }
+        }
+
+        // Mono 把当前格滚进视野时按行号计算、连隐藏的行也算上，分组后会滚出一片空白：
+        // 显示的行放得下而第一行却不在视野里时，先回第 0 行（滚到顶）再回到原来的格
+        bool dgvScrollFixing = false;
+        private void dataGridView1_Scroll(object sender, ScrollEventArgs e)
+        {
+            int first = dataGridView1.Rows.GetNextRow(0, DataGridViewElementStates.Visible);
+            DataGridViewCell cell = dataGridView1.CurrentCell;
+            if (!dgvScrollFixing && cell != null && first > 0
+                && dataGridView1.Rows.GetRowsHeight(DataGridViewElementStates.Visible) < dataGridView1.DisplayRectangle.Height - dataGridView1.ColumnHeadersHeight
+                && dataGridView1.GetCellDisplayRectangle(cell.ColumnIndex, first, false).Height == 0)
+            {
+                dgvScrollFixing = true;
+                dataGridView1.CurrentCell = dataGridView1.Rows[0].Cells[cell.ColumnIndex];
+                dataGridView1.CurrentCell = cell;
+                dgvScrollFixing = false;
+            }
+        }
+
+        //选项为 "N:文字"，把 N 写进设置值
+        private void combox_dg_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            string item = combox_dg.SelectedItem.ToString();
+            dataGridView1.CurrentCell.Value = item.Substring(0, item.IndexOf(':'));
+            combox_dg.Visible = false;
+            Tab1.cellSet_Check(dataGridView1);
+        }
+
+        private void dataGridView1_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            Tab1.cellSet_Check(dataGridView1);
+        }
+
+        private void menu下载勾选项_Click(object sender, EventArgs e)
+        {
+            dataGridView1.EndEdit();
+            Tab1.cellSet_Check(dataGridView1);
+            ushort[] rows = Tab1.dataGridView_DownRdy(dataGridView1);
+            Form3.F3.dataGridView1.Rows.Clear();
+            foreach (ushort r in rows)
+            {
+                DataGridViewCellCollection cells = dataGridView1.Rows[r].Cells;
+                Form3.F3.dataGridView1.Rows.Add(cells[Form5.Param_TB_Column_Name.功能编号].Value, cells[Form5.Param_TB_Column_Name.描述].Value, cells[Form5.Param_TB_Column_Name.设置值].Value, cells[Form5.Param_TB_Column_Name.单位].Value);
+            }
+            if (Form3.F3.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+            foreach (ushort r in rows)
+            {
+                if (!Tab1.downSonCherk(dataGridView1, r) || !Tab1.downPasswordCheck(dataGridView1, r))
+                {
+                    continue;
+                }
+                ushort[][] down = Tab1.downData(dataGridView1, r);
+                if (down[1] != null)
+                {
+                    modbus.Modbus_Write_reg(station, down[0][0], down[1]);
+                    if (modbus.modbus_Tx_Status != 0)
+                    {
+                        my_MessageBoxgrade = Form5.Show_Head.错误;
+                        my_MessageBoxwarning = dataGridView1.Rows[r].Cells[Form5.Param_TB_Column_Name.功能编号].Value + Form5.Show_Text.下载失败;
+                    }
+                }
+            }
+            Tab1.cellSetClear(dataGridView1);
+        }
+
+        private void menu用户参数表全盘导出csv文件_Click(object sender, EventArgs e)
+        {
+            Export.Dg_To_Csv(dataGridView1);
+        }
+
+        private void menu导入参数设置值列_Click(object sender, EventArgs e)
+        {
+            Export.csv_To_Dgv(dataGridView1, Form5.Param_TB_Column_Name.设置值);
+            Tab1.cellSet_Check(dataGridView1);
+        }
+
+        private void menu导入参数当前值列_Click(object sender, EventArgs e)
+        {
+            Export.csv_To_Dgv(dataGridView1, Form5.Param_TB_Column_Name.当前值);
+            Tab1.cellSet_Check(dataGridView1);
+        }
+
+        private void menu清空设置值列_Click(object sender, EventArgs e)
+        {
+            for (int i = 0; i < dataGridView1.RowCount; i++)
+            {
+                if (!dataGridView1.Rows[i].Cells[Form5.Param_TB_Column_Name.设置值].ReadOnly)
+                {
+                    dataGridView1.Rows[i].Cells[Form5.Param_TB_Column_Name.设置值].Value = "";
+                }
+            }
+            Tab1.cellSet_Check(dataGridView1);
+        }
+
+        //H02_31 恢复选项，与一键恢复窗口的写法相同
+        private void menu参数恢复_Click(object sender, EventArgs e)
+        {
+            modbus_Down_Flag = 2;
+            modbus_Down_Addr = Sqlcode.funNameToAddr("H02_31");
+            modbus_Down_Value[0] = (ushort)(sender == menu用户参数恢复 ? 1 : sender == menu清除故障记录 ? 2 : sender == menu注册参数恢复 ? 3 : 5);
+        }
+
+        //厂家密码写入 H02_30，496 同时打开一键恢复窗口
+        private void text密码输入_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode != Keys.Enter)
+            {
+                return;
+            }
+            ushort password;
+            if (!ushort.TryParse(text密码输入.Text, out password))
+            {
+                my_MessageBoxgrade = Form5.Show_Head.错误;
+                my_MessageBoxwarning = Form5.Show_Text.密码必须为数字;
+                return;
+            }
+            text密码输入.Text = "";
+            modbus_Down_Flag = 2;
+            modbus_Down_Addr = Sqlcode.funNameToAddr("H02_30");
+            modbus_Down_Value[0] = password;
+            if (password == 496)
+            {
+                Form6.F6.Show();
+                Form6.enter_quick_reset_windows = true;
+            }
+        }
+        #endregion
+
+        #region //------Tab2示波器---------//
+        private void button示波器启动_Click(object sender, EventArgs e)
+        {
+            Tab2.chart_Run = true;
+        }
+
+        private void button示波器停止_Click(object sender, EventArgs e)
+        {
+            Tab2.chart_Run = false;
+        }
+
+        private void button示波器刷新_Click(object sender, EventArgs e)
+        {
+            Tab2.chart_Refresh();
+        }
+
+        private void radioButton绘图线条选择_CheckedChanged(object sender, EventArgs e)
+        {
+            System.Windows.Forms.DataVisualization.Charting.SeriesChartType type = radioButton绘图线条选择L折线.Checked ? System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Line : System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Spline;
+            chart1.Series[0].ChartType = type;
+            chart1.Series[1].ChartType = type;
         }
         #endregion
     }

@@ -8,6 +8,7 @@ namespace 低压伺服调试软件
     {
 
         public static Form6 Instance;
+        public static Form6 F6 { get { return Instance; } set { Instance = value; } }    // Instance 的另一个名字
         public static bool reset_ing = false;
         public static int tick = 0;
         public static int time_out_count = 0;
