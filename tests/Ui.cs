@@ -1,0 +1,111 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using 低压伺服调试软件;
+
+namespace Tests
+{
+    // 所有界面操作都在同一个 STA 线程上进行，像程序自己那样
+    static class Ui
+    {
+        static readonly BlockingCollection<Action> queue = new BlockingCollection<Action>();
+        public static readonly List<string> Messages = new List<string>();   //弹出过的提示框
+
+        static Ui()
+        {
+            Thread t = new Thread(() =>
+            {
+                // 模态对话框里也会走这个定时器
+                System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 50 };
+                closer.Tick += (s, e) => CloseMessageBoxes();
+                closer.Start();
+                foreach (Action a in queue.GetConsumingEnumerable()) a();
+            });
+            t.SetApartmentState(ApartmentState.STA);
+            t.IsBackground = true;
+            t.Start();
+        }
+
+        public static void Run(Action body)
+        {
+            ExceptionDispatchInfo error = null;
+            using (ManualResetEventSlim done = new ManualResetEventSlim())
+            {
+                queue.Add(() =>
+                {
+                    try { body(); }
+                    catch (Exception e) { error = ExceptionDispatchInfo.Capture(e); }
+                    finally { done.Set(); }
+                });
+                done.Wait();
+            }
+            error?.Throw();
+        }
+
+        // 像 Program.Main 那样启动主窗口
+        public static Form1 Start()
+        {
+            Environment.CurrentDirectory = Path.GetDirectoryName(typeof(Form1).Assembly.Location);
+            Messages.Clear();
+            Export.csv_To_form();
+            Form1 f = new Form1();
+            f.Show();
+            Pump(300);
+            return f;
+        }
+
+        public static void Pump(int ms)
+        {
+            Stopwatch sw = Stopwatch.StartNew();
+            while (sw.ElapsedMilliseconds < ms) { Application.DoEvents(); Thread.Sleep(5); }
+        }
+
+        public static bool Until(Func<bool> ok, int ms = 5000)
+        {
+            Stopwatch sw = Stopwatch.StartNew();
+            while (!ok())
+            {
+                if (sw.ElapsedMilliseconds > ms) return false;
+                Application.DoEvents();
+                Thread.Sleep(5);
+            }
+            return true;
+        }
+
+        // 记下提示框的文字并关掉它
+        public static void CloseMessageBoxes()
+        {
+            foreach (Form box in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList())
+            {
+                FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                Messages.Add((string)text.GetValue(box));
+                box.Close();
+            }
+        }
+
+        // 像用户那样：先切到按钮所在的页，再点它
+        public static void Click(Button b)
+        {
+            for (Control c = b; c != null; c = c.Parent)
+                if (c is TabPage) ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+            b.PerformClick();
+        }
+
+        public static void Stop(Form1 f)
+        {
+            f.backgroundWorker1.CancelAsync();
+            f.backgroundWorker2.CancelAsync();
+            Until(() => !f.backgroundWorker1.IsBusy && !f.backgroundWorker2.IsBusy, 3000);
+            modbus.SerialPort1.Close();
+            f.Hide();
+            f.Dispose();
+        }
+    }
+}
