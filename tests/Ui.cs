@@ -98,6 +98,23 @@ namespace Tests
             b.PerformClick();
         }
 
+        // 在通讯设置页连接替身，等到第一次刷新
+        public static Form1 Connect(string station = "3")
+        {
+            Form1 f = Start();
+            f.combox串口名称.Text = Drive.Port;
+            f.text站号.Text = station;
+            Click(f.button通讯连接);
+            if (Form1.modeName == "通讯模式")
+                Until(() => Value(f, "H01_00") != "");
+            return f;
+        }
+
+        public static string Value(Form1 f, string code, string column = "当前值")
+        {
+            return f.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf(code)].Cells[column].Value.ToString();
+        }
+
         public static void Stop(Form1 f)
         {
             f.backgroundWorker1.CancelAsync();

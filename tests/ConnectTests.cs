@@ -1,0 +1,120 @@
+using Xunit;
+using 低压伺服调试软件;
+
+namespace Tests
+{
+    // 连接、断开与在线监视
+    public class ConnectTests
+    {
+        [Theory]
+        [InlineData("1")]
+        [InlineData("0")]
+        public void ConnectLoadsTheDrivesListAndValues(string wordOrder)
+        {
+            using (new Drive("station=3", "H0C_26=" + wordOrder, "H0B_07=-70000", "H05_09=100000", "H0B_00=123"))
+                Ui.Run(() =>
+                {
+                    Form1 f = Ui.Connect();
+                    Assert.Equal("通讯模式", Form1.modeName);
+                    Assert.Equal(146, f.dataGridView1.RowCount);     //替身上报的 bigTabel 列表
+                    Assert.Equal("-70000", Ui.Value(f, "H0B_07"));
+                    Assert.Equal("100000", Ui.Value(f, "H05_09"));
+                    Assert.Equal("123", f.label_当前速度.Text);
+                    Assert.Equal(wordOrder, Form1.currt_word_seq[0].ToString());
+                    Assert.False(f.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("H06_03")].Cells["设置值"].ReadOnly);
+                    Assert.True(f.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("H0B_00")].Cells["设置值"].ReadOnly);
+                    Ui.Click(f.button通讯断开);
+                    Assert.Equal("离线模式", Form1.modeName);
+                    Assert.Equal("", Ui.Value(f, "H0B_07"));
+                    Assert.False(modbus.SerialPort1.IsOpen);
+                    Ui.Stop(f);
+                });
+        }
+
+        [Fact]
+        public void MonitorPanelsFollowTheDrive()
+        {
+            using (new Drive("station=3", "H0B_34=257", "H30_01=1", "H0B_03=5", "H0B_05=2"))
+                Ui.Run(() =>
+                {
+                    Form1 f = Ui.Connect();
+                    Assert.Equal("Er.101", f.dataGridView2.Rows[0].Cells[0].Value);
+                    Assert.Equal("参数异常", f.dataGridView2.Rows[0].Cells[2].Value);
+                    Assert.Contains("恢复出厂参数", f.text_报警信息显示.Text);
+                    Assert.True(Form1.son);
+                    Assert.Equal(Form5.F1_Fixed_Con_Text.电机使能ON, f.label_使能状态.Text);
+                    Assert.Equal("ON", f.DI1输入状态灯.Text);
+                    Assert.Equal("OFF", f.DI2输入状态灯.Text);
+                    Assert.Equal("ON", f.DI3输入状态灯.Text);
+                    Assert.Equal("OFF", f.DO1输出状态灯.Text);
+                    Assert.Equal("ON", f.DO2输出状态灯.Text);
+                    Assert.Equal("1:伺服使能", f.DI1关联功能文本框.Text);
+                    // 驱动清掉故障码，报警栏跟着清空
+                    modbus.Modbus_Write_reg(3, Sqlcode.funNameToAddr("H0B_34"), new ushort[] { 0 });
+                    Assert.True(Ui.Until(() => f.text_报警信息显示.Text == ""));
+                    Assert.Equal("", f.dataGridView2.Rows[0].Cells[0].Value);
+                    Ui.Stop(f);
+                });
+        }
+
+        [Fact]
+        public void OldDriveLoadsTheSmallTable()
+        {
+            using (new Drive("station=3", "H01_00=150"))
+                Ui.Run(() =>
+                {
+                    Form1 f = Ui.Connect();
+                    Assert.Equal("通讯模式", Form1.modeName);
+                    Assert.Equal(138, f.dataGridView1.RowCount);
+                    Assert.Equal("150", Ui.Value(f, "H01_00"));
+                    Ui.Stop(f);
+                });
+        }
+
+        [Fact]
+        public void TooOldDriveIsRefused()
+        {
+            using (new Drive("station=3", "H01_00=100"))
+                Ui.Run(() =>
+                {
+                    Form1 f = Ui.Connect();
+                    Ui.Pump(300);
+                    Assert.Equal("离线模式", Form1.modeName);
+                    Assert.Contains(Form5.Show_Text.驱动版本不匹配 + "100", Ui.Messages);
+                    Assert.False(modbus.SerialPort1.IsOpen);
+                    Assert.False(f.backgroundWorker1.IsBusy);
+                    Ui.Stop(f);
+                });
+        }
+
+        [Fact]
+        public void Station0IsBroadcast()
+        {
+            using (new Drive("station=3"))
+                Ui.Run(() =>
+                {
+                    Form1 f = Ui.Connect("0");
+                    Assert.Equal("广播模式", Form1.modeName);
+                    Assert.Equal(System.Drawing.Color.Yellow, f.label_通讯状态.BackColor);
+                    Assert.Equal("-", Ui.Value(f, "H0B_00"));
+                    Assert.True(f.backgroundWorker1.IsBusy);
+                    Ui.Stop(f);
+                });
+        }
+
+        [Fact]
+        public void SilentDriveGoesOffline()
+        {
+            Drive d = new Drive("station=3");
+            Ui.Run(() =>
+            {
+                Form1 f = Ui.Connect();
+                d.Dispose();
+                Assert.True(Ui.Until(() => Form1.modeName == "离线模式", 5000));
+                Ui.Pump(300);
+                Assert.Contains(Form5.Show_Text.驱动无应答, Ui.Messages);
+                Ui.Stop(f);
+            });
+        }
+    }
+}
