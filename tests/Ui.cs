@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
+using Xunit;
 using 低压伺服调试软件;
 
 namespace Tests
@@ -17,6 +18,8 @@ namespace Tests
     {
         static readonly BlockingCollection<Action> queue = new BlockingCollection<Action>();
         public static readonly List<string> Messages = new List<string>();   //弹出过的提示框
+        public static string FileAnswer;        //下一个文件对话框里填的文件名
+        public static bool? DownloadAnswer;     //下载界面点确认（true）还是取消（false）
 
         static Ui()
         {
@@ -24,7 +27,7 @@ namespace Tests
             {
                 // 模态对话框里也会走这个定时器
                 System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 50 };
-                closer.Tick += (s, e) => CloseMessageBoxes();
+                closer.Tick += (s, e) => AnswerDialogs();
                 closer.Start();
                 foreach (Action a in queue.GetConsumingEnumerable()) a();
             });
@@ -54,6 +57,8 @@ namespace Tests
         {
             Environment.CurrentDirectory = Path.GetDirectoryName(typeof(Form1).Assembly.Location);
             Messages.Clear();
+            FileAnswer = null;
+            DownloadAnswer = null;
             Export.csv_To_form();
             Form1 f = new Form1();
             f.Show();
@@ -79,8 +84,33 @@ namespace Tests
             return true;
         }
 
-        // 记下提示框的文字并关掉它
-        public static void CloseMessageBoxes()
+        // 记下提示框的文字并关掉它，按事先给的回答操作文件对话框和下载界面
+        static void AnswerDialogs()
+        {
+            foreach (Form box in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (box.GetType().Name == "DialogForm" && FileAnswer != null)
+                {
+                    List<Control> all = Descendants(box).ToList();
+                    all.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = FileAnswer;
+                    FileAnswer = null;
+                    all.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+                }
+                if (box is Form3 && box.Visible && DownloadAnswer != null)
+                {
+                    (DownloadAnswer.Value ? Form3.F3.button确定 : Form3.F3.button取消).PerformClick();
+                    DownloadAnswer = null;
+                }
+            }
+            CloseMessageBoxes();
+        }
+
+        static IEnumerable<Control> Descendants(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Descendants(k)));
+        }
+
+        static void CloseMessageBoxes()
         {
             foreach (Form box in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList())
             {
@@ -108,6 +138,27 @@ namespace Tests
             if (Form1.modeName == "通讯模式")
                 Until(() => Value(f, "H01_00") != "");
             return f;
+        }
+
+        // 像用户那样点表格里的一格（按下再抬起鼠标）
+        public static void ClickCell(DataGridView g, int row, string column)
+        {
+            System.Drawing.Rectangle r = g.GetCellDisplayRectangle(g.Columns[column].Index, row, false);
+            MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, r.X + 5, r.Y + 5, 0);
+            foreach (string name in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                typeof(DataGridView).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(g, new object[] { e });
+            Pump(50);
+        }
+
+        // 在一格里输入再回车
+        public static void Type(Form1 f, string code, string text)
+        {
+            DataGridView g = f.dataGridView1;
+            g.CurrentCell = g.Rows[Sqlcode.dgvAllParamName_Id.IndexOf(code)].Cells["设置值"];
+            Assert.True(g.BeginEdit(true));
+            g.EditingControl.Text = text;
+            g.EndEdit();
+            Pump(50);
         }
 
         public static string Value(Form1 f, string code, string column = "当前值")
