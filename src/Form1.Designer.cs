@@ -449,7 +449,7 @@ namespace 低压伺服调试软件
             // 
             // timer1
             // 
-            this.timer1.Interval = 100;
+            this.timer1.Interval = 50;
             this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
             // 
             // backgroundWorker1

@@ -172,6 +172,8 @@ namespace Tests
             f.backgroundWorker2.CancelAsync();
             Until(() => !f.backgroundWorker1.IsBusy && !f.backgroundWorker2.IsBusy, 3000);
             modbus.SerialPort1.Close();
+            Form6.F6.Hide();
+            Form6.enter_quick_reset_windows = false;
             f.Hide();
             f.Dispose();
         }
