@@ -137,9 +137,9 @@ namespace 低压伺服调试软件
             this.tabCanOpen监视窗口 = new System.Windows.Forms.TabPage();
             this.tab观道专用窗口 = new System.Windows.Forms.TabPage();
             this.tab海康专用窗口 = new System.Windows.Forms.TabPage();
-            this.combox_dg = new System.Windows.Forms.ComboBox();
             this.treeView参数选择 = new System.Windows.Forms.TreeView();
             this.dataGridView1 = new System.Windows.Forms.DataGridView();
+            this.combox_dg = new System.Windows.Forms.ComboBox();
             this.groupBox通讯连接设置 = new System.Windows.Forms.GroupBox();
             this.combox串口名称 = new System.Windows.Forms.ComboBox();
             this.buttonCom扫描 = new System.Windows.Forms.Button();
@@ -1168,9 +1168,9 @@ namespace 低压伺服调试软件
             // 
             // tab参数设置窗口
             // 
+            this.tab参数设置窗口.Controls.Add(this.combox_dg);
             this.tab参数设置窗口.Controls.Add(this.dataGridView1);
             this.tab参数设置窗口.Controls.Add(this.treeView参数选择);
-            this.tab参数设置窗口.Controls.Add(this.combox_dg);
             this.tab参数设置窗口.Name = "tab参数设置窗口";
             this.tab参数设置窗口.TabIndex = 0;
             this.tab参数设置窗口.UseVisualStyleBackColor = true;
@@ -1239,24 +1239,14 @@ namespace 低压伺服调试软件
             this.tab海康专用窗口.TabIndex = 5;
             this.tab海康专用窗口.UseVisualStyleBackColor = true;
             // 
-            // combox_dg
-            // 
-            this.combox_dg.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.combox_dg.Visible = false;
-            this.combox_dg.Location = new System.Drawing.Point(420, 40);
-            this.combox_dg.Name = "combox_dg";
-            this.combox_dg.Size = new System.Drawing.Size(220, 20);
-            this.combox_dg.TabIndex = 0;
-            this.combox_dg.SelectionChangeCommitted += new System.EventHandler(this.combox_dg_SelectionChangeCommitted);
-            // 
             // treeView参数选择
             // 
             this.treeView参数选择.HideSelection = false;
             this.treeView参数选择.Font = new System.Drawing.Font("宋体", 10.5F);
             this.treeView参数选择.Location = new System.Drawing.Point(4, 4);
             this.treeView参数选择.Name = "treeView参数选择";
-            this.treeView参数选择.Size = new System.Drawing.Size(190, 736);
-            this.treeView参数选择.TabIndex = 1;
+            this.treeView参数选择.Size = new System.Drawing.Size(170, 736);
+            this.treeView参数选择.TabIndex = 0;
             this.treeView参数选择.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeView参数选择_AfterSelect);
             // 
             // dataGridView1
@@ -1267,13 +1257,23 @@ namespace 低压伺服调试软件
             this.dataGridView1.RowHeadersVisible = false;
             this.dataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.dataGridView1.ContextMenuStrip = this.menu右击菜单;
-            this.dataGridView1.Location = new System.Drawing.Point(198, 4);
+            this.dataGridView1.Location = new System.Drawing.Point(178, 4);
             this.dataGridView1.Name = "dataGridView1";
-            this.dataGridView1.Size = new System.Drawing.Size(762, 736);
-            this.dataGridView1.TabIndex = 2;
+            this.dataGridView1.Size = new System.Drawing.Size(782, 736);
+            this.dataGridView1.TabIndex = 1;
             this.dataGridView1.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellClick);
             this.dataGridView1.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellEndEdit);
             this.dataGridView1.Scroll += new System.Windows.Forms.ScrollEventHandler(this.dataGridView1_Scroll);
+            // 
+            // combox_dg
+            // 
+            this.combox_dg.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.combox_dg.Visible = false;
+            this.combox_dg.Location = new System.Drawing.Point(420, 40);
+            this.combox_dg.Name = "combox_dg";
+            this.combox_dg.Size = new System.Drawing.Size(220, 20);
+            this.combox_dg.TabIndex = 2;
+            this.combox_dg.SelectionChangeCommitted += new System.EventHandler(this.combox_dg_SelectionChangeCommitted);
             // 
             // groupBox通讯连接设置
             // 
