@@ -98,6 +98,14 @@ namespace Tests
                     Assert.Equal(System.Drawing.Color.Yellow, f.label_通讯状态.BackColor);
                     Assert.Equal("-", Ui.Value(f, "H0B_00"));
                     Assert.True(f.backgroundWorker1.IsBusy);
+                    // 广播模式下任何设置值都打勾，下载发给站号 0，驱动保存但不应答
+                    f.tabControl1.SelectedTab = f.tab参数设置窗口;
+                    Ui.Type(f, "H06_03", "123");
+                    Assert.Equal("√", Ui.Value(f, "H06_03", "状态"));
+                    Ui.DownloadAnswer = true;
+                    f.menu下载勾选项.PerformClick();
+                    Ui.Click(f.button通讯断开);
+                    Assert.Equal(new ushort[] { 123 }, modbus.Modbus_Read_reg(3, Sqlcode.funNameToAddr("H06_03"), 1));
                     Ui.Stop(f);
                 });
         }
