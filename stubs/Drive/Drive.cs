@@ -155,10 +155,10 @@ class Drive
         if (flat == null) return false;
         for (int i = 0; i < words.Length; i++) flat[i] = words[i];
         int start = list.FindIndex(p => p.Addr == addr), k = 0;
+        bool lowFirst = find("H0C_26").Value == 1;   //与 flatten 用同一字序
         for (int i = start; k < flat.Count; i++)
         {
             Param p = list[i];
-            bool lowFirst = find("H0C_26").Value == 1;
             if (p.Wide)
             {
                 uint u = lowFirst ? (uint)(flat[k + 1] << 16 | flat[k]) : (uint)(flat[k] << 16 | flat[k + 1]);
