@@ -399,6 +399,7 @@ namespace 低压伺服调试软件
             this.text密码输入.Name = "text密码输入";
             this.text密码输入.Size = new System.Drawing.Size(120, 23);
             this.text密码输入.KeyDown += new System.Windows.Forms.KeyEventHandler(this.text密码输入_KeyDown);
+            this.text密码输入.KeyUp += new System.Windows.Forms.KeyEventHandler(this.text密码输入_KeyUp);
             // 
             // menu注册参数恢复
             // 
@@ -1263,7 +1264,7 @@ namespace 低压伺服调试软件
             this.dataGridView1.TabIndex = 1;
             this.dataGridView1.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellClick);
             this.dataGridView1.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellEndEdit);
-            this.dataGridView1.Scroll += new System.Windows.Forms.ScrollEventHandler(this.dataGridView1_Scroll);
+            this.dataGridView1.CurrentCellChanged += new System.EventHandler(this.dataGridView1_CurrentCellChanged);
             // 
             // combox_dg
             // 

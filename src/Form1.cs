@@ -979,22 +979,46 @@ namespace 低压伺服调试软件
             }
         }
 
-        // Mono 把当前格滚进视野时按行号计算、连隐藏的行也算上，分组后会滚出一片空白：
-        // 显示的行放得下而第一行却不在视野里时，先回第 0 行（滚到顶）再回到原来的格
-        bool dgvScrollFixing = false;
-        private void dataGridView1_Scroll(object sender, ScrollEventArgs e)
+        // 当前格一变就收起选项列表，选中的选项只落在它所属的参数上
+        private void dataGridView1_CurrentCellChanged(object sender, EventArgs e)
         {
-            int first = dataGridView1.Rows.GetNextRow(0, DataGridViewElementStates.Visible);
-            DataGridViewCell cell = dataGridView1.CurrentCell;
-            if (!dgvScrollFixing && cell != null && first > 0
-                && dataGridView1.Rows.GetRowsHeight(DataGridViewElementStates.Visible) < dataGridView1.DisplayRectangle.Height - dataGridView1.ColumnHeadersHeight
-                && dataGridView1.GetCellDisplayRectangle(cell.ColumnIndex, first, false).Height == 0)
+            combox_dg.DroppedDown = false;      //Mono 只藏起框不收起弹出的列表
+            combox_dg.Visible = false;
+            BeginInvoke(new Action(dgv当前行滚进视野));
+        }
+
+        // Mono 把当前格滚进视野时按行号计算、连隐藏的行也算上，分组后会滚到空白处或把当前行滚到上面：
+        // 当前格移动完后当前行仍不在竖向视野里时，按显示的行算出让它露出来的位置，像拖滚动条那样滚过去
+        private void dgv当前行滚进视野()
+        {
+            System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            ScrollBar bar = (ScrollBar)typeof(DataGridView).GetProperty("VerticalScrollBar", flags).GetValue(dataGridView1, null);
+            ScrollBar hbar = (ScrollBar)typeof(DataGridView).GetProperty("HorizontalScrollBar", flags).GetValue(dataGridView1, null);
+            int height = dataGridView1.ClientSize.Height - dataGridView1.ColumnHeadersHeight - (hbar.Visible ? hbar.Height : 0);
+            DataGridViewRow row = dataGridView1.CurrentRow;
+            if (row == null)
             {
-                dgvScrollFixing = true;
-                dataGridView1.CurrentCell = dataGridView1.Rows[0].Cells[cell.ColumnIndex];
-                dataGridView1.CurrentCell = cell;
-                dgvScrollFixing = false;
+                return;
             }
+            Rectangle shown = dataGridView1.GetRowDisplayRectangle(row.Index, false);
+            if (shown.Height > 0 && shown.Bottom <= dataGridView1.ColumnHeadersHeight + height)
+            {
+                return;
+            }
+            int used = 0, offset = 0;      //当前行及其上放得下的显示行留在视野里，更上面的显示行高度之和就是滚动位置
+            for (int i = row.Index; i >= 0; i = dataGridView1.Rows.GetPreviousRow(i, DataGridViewElementStates.Visible))
+            {
+                if (offset == 0 && used + dataGridView1.Rows[i].Height <= height)
+                {
+                    used += dataGridView1.Rows[i].Height;
+                }
+                else
+                {
+                    offset += dataGridView1.Rows[i].Height;
+                }
+            }
+            bar.Value = Math.Min(offset, bar.Maximum);
+            typeof(ScrollBar).GetMethod("OnScroll", flags).Invoke(bar, new object[] { new ScrollEventArgs(ScrollEventType.ThumbPosition, bar.Value, ScrollOrientation.VerticalScroll) });
         }
 
         //选项为 "N:文字"，把 N 写进设置值
@@ -1090,6 +1114,7 @@ namespace 低压伺服调试软件
             {
                 return;
             }
+            密码Enter已按下 = true;
             ushort password;
             if (!ushort.TryParse(text密码输入.Text, out password))
             {
@@ -1106,6 +1131,17 @@ namespace 低压伺服调试软件
                 Form6.F6.Show();
                 Form6.enter_quick_reset_windows = true;
             }
+        }
+
+        // Mono 下打开的下拉菜单收走 Enter 的 KeyDown，文本框只收到 KeyUp：没有 KeyDown 的 Enter 在这里照样写入
+        bool 密码Enter已按下 = false;
+        private void text密码输入_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter && !密码Enter已按下)
+            {
+                text密码输入_KeyDown(sender, e);
+            }
+            密码Enter已按下 = false;
         }
         #endregion
 

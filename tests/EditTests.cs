@@ -34,6 +34,17 @@ namespace Tests
                     // 没有选项的参数不弹列表
                     Ui.ClickCell(f.dataGridView1, Row("H03_00"), "设置值");
                     Assert.False(f.combox_dg.Visible);
+                    // 列表开着时在格里输入再回车，当前格移到下一行，列表随之收起
+                    Ui.ClickCell(f.dataGridView1, Row("H03_05"), "设置值");
+                    Assert.True(f.combox_dg.DroppedDown);
+                    f.dataGridView1.BeginEdit(true);
+                    f.dataGridView1.EditingControl.Text = "99999";
+                    Message enter = Message.Create(f.dataGridView1.EditingControl.Handle, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero);
+                    f.dataGridView1.EditingControl.PreProcessMessage(ref enter);
+                    Ui.Pump(300);
+                    Assert.Contains("H03_05" + Form5.Show_Text.设置值不在范围内_已重置_请重新输入, Ui.Messages);
+                    Assert.Equal(Row("H03_06"), f.dataGridView1.CurrentCell.RowIndex);
+                    Assert.False(f.combox_dg.Visible || f.combox_dg.DroppedDown);
                     Ui.Stop(f);
                 });
         }

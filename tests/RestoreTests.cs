@@ -1,3 +1,4 @@
+using System;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -8,10 +9,16 @@ namespace Tests
     // 恢复菜单、厂家权限登录与一键恢复窗口
     public class RestoreTests
     {
+        // 打开菜单，在密码框里输入，按一次回车。回车照 Mono 的送法：打开的下拉菜单收走 KeyDown（菜单随之收起），密码框只收到 KeyUp
         static void Login(Form1 f, string password)
         {
+            f.menu厂家权限登录.ShowDropDown();
+            f.text密码输入.Select();
             f.text密码输入.Text = password;
-            typeof(ToolStripTextBox).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f.text密码输入, new object[] { new KeyEventArgs(Keys.Enter) });
+            Message down = Message.Create(f.menu厂家权限登录.DropDown.Handle, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero);
+            f.menu厂家权限登录.DropDown.PreProcessMessage(ref down);
+            Assert.False(f.menu厂家权限登录.DropDown.Visible);
+            typeof(ToolStripTextBox).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f.text密码输入, new object[] { new KeyEventArgs(Keys.Enter) });
         }
 
         static string Hint()
@@ -32,10 +39,15 @@ namespace Tests
                     Assert.False(f.menu全部参数恢复.Enabled);
                     Assert.Equal("---", Ui.Value(f, "H00_11", "设置值"));
 
-                    Login(f, "496");
+                    // 先后送来 KeyDown 与 KeyUp 的运行时也只写一次：第二次不会拿清空的框再报错
+                    Ui.Messages.Clear();
+                    f.text密码输入.Text = "496";
+                    foreach (string key in new[] { "OnKeyDown", "OnKeyUp" })
+                        typeof(ToolStripTextBox).GetMethod(key, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f.text密码输入, new object[] { new KeyEventArgs(Keys.Enter) });
                     Assert.True(Form6.F6.Visible);
                     Assert.True(Ui.Until(() => Ui.Value(f, "H02_30") == "496"));
                     Ui.Pump(200);
+                    Assert.Empty(Ui.Messages);
                     Assert.Equal("", Ui.Value(f, "H00_11", "设置值"));
                     Assert.False(f.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("H00_11")].Cells["设置值"].ReadOnly);
                     Assert.True(f.menu全部参数恢复.Enabled);

@@ -64,6 +64,41 @@ namespace Tests
             });
         }
 
+        static bool Shown(DataGridView g, int row)
+        {
+            System.Drawing.Rectangle r = g.GetRowDisplayRectangle(row, false);
+            return r.Height > 0 && r.Bottom <= g.ClientSize.Height;
+        }
+
+        // 点组里的一行：组的行留在视野里，点的那行看得见；一组放得下，一组（窗口缩小后）放不下
+        [Fact]
+        public void ClickedRowStaysInView()
+        {
+            Ui.Run(() =>
+            {
+                Form1 f = Ui.Start();
+                DataGridView g = f.dataGridView1;
+                foreach (int node in new[] { 7, 6 })
+                {
+                    if (node == 6)
+                    {
+                        f.Size = new System.Drawing.Size(900, 380);
+                        Ui.Pump(100);
+                    }
+                    f.treeView参数选择.SelectedNode = f.treeView参数选择.Nodes[node];
+                    Ui.Pump(100);
+                    int first = g.Rows.GetNextRow(0, DataGridViewElementStates.Visible);
+                    int second = g.Rows.GetNextRow(first, DataGridViewElementStates.Visible);
+                    Assert.Equal(node == 6, g.Rows.GetRowsHeight(DataGridViewElementStates.Visible) > g.ClientSize.Height - g.ColumnHeadersHeight);
+                    Ui.ClickCell(g, second, "描述");
+                    Assert.Equal(second, g.CurrentCell.RowIndex);
+                    Assert.True(Shown(g, first), node.ToString());
+                    Assert.True(Shown(g, second), node.ToString());
+                }
+                Ui.Stop(f);
+            });
+        }
+
         [Fact]
         public void Resize()
         {
