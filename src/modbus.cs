@@ -21,7 +21,7 @@ namespace 低压伺服调试软件
         public static string printTX = "";
 
         static readonly object portLock = new object();
-        const int replyTimeout = 150;   //等待应答的时间 ms
+        const int replyTimeout = 150;   //等待应答的余量 ms，另加请求与应答两帧在线上的传输时间
 
         //03 读保持寄存器，失败时返回全 0
         public static ushort[] Modbus_Read_reg(byte station, ushort addr, ushort count)
@@ -97,7 +97,8 @@ namespace 低压伺服调试软件
 
                 byte[] buf = new byte[replyLength];
                 int n = 0;
-                DateTime end = DateTime.Now.AddMilliseconds(replyTimeout);
+                double bits = 1 + SerialPort1.DataBits + (SerialPort1.Parity == Parity.None ? 0 : 1) + (SerialPort1.StopBits == StopBits.Two ? 2 : SerialPort1.StopBits == StopBits.OnePointFive ? 1.5 : 1);
+                DateTime end = DateTime.Now.AddMilliseconds(replyTimeout + (frame.Length + replyLength) * bits * 1000 / SerialPort1.BaudRate);
                 while (n < replyLength)
                 {
                     int left = (int)(end - DateTime.Now).TotalMilliseconds;

@@ -31,6 +31,29 @@ namespace Tests
                 });
         }
 
+        // 9600 波特下约 100 个寄存器一块的应答要 200 多毫秒才传完：等得够久，当前值照常刷新，不掉线
+        [Fact]
+        public void SlowLineStaysOnline()
+        {
+            using (new Drive("station=3", "baud=9600", "H0B_00=123"))
+                Ui.Run(() =>
+                {
+                    Form1 f = Ui.Start();
+                    f.combox串口名称.Text = Drive.Port;
+                    f.combox波特率.Text = "9600";
+                    f.text站号.Text = "3";
+                    Ui.Click(f.button通讯连接);
+                    Assert.Equal("通讯模式", Form1.modeName);
+                    Assert.True(Ui.Until(() => Ui.Value(f, "H0B_00") == "123", 10000));
+                    modbus.Modbus_Write_reg(3, Sqlcode.funNameToAddr("H0B_00"), new ushort[] { 77 });
+                    Assert.True(Ui.Until(() => f.label_当前速度.Text == "77", 10000));
+                    Ui.Pump(3000);
+                    Assert.Equal("通讯模式", Form1.modeName);
+                    Assert.Empty(Ui.Messages);
+                    Ui.Stop(f);
+                });
+        }
+
         [Fact]
         public void MonitorPanelsFollowTheDrive()
         {

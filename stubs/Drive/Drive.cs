@@ -1,11 +1,13 @@
 // 替身（stand-in）：伺服驱动器。它是伪终端另一端的 Modbus RTU 从站，把伪终端当文件读写。
 // 参数列表取自项目自己的数据库：bigTabel，H01_00 低于 200 时用 smlTabel（ID、功能编号、数据类型、出厂值），
 // 数值从出厂值开始，32 位参数的字序按 H0C_26（1 低字在前，0 高字在前）。
-// 用法：mono Drive.exe 伪终端 数据库 [station=3] [H0B_34=257] [H30_01=1] [H01_00=150] ...
+// 用法：mono Drive.exe 伪终端 数据库 [station=3] [baud=9600] [H0B_34=257] [H30_01=1] [H01_00=150] ...
+// baud=N 时每个应答要等到它在 N 波特（8N1）的线上传完所需的时间才发出，像真的线路那样慢。
 using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
 using System.IO;
+using System.Threading;
 
 class Drive
 {
@@ -14,6 +16,7 @@ class Drive
     const ushort countRegister = 0xF000, idRegister = 0xF001;   //参数列表的数量与 ID 寄存器
     static List<Param> list = new List<Param>();
     static byte station = 1;
+    static int baud;     //0：不按线路速度等待
     static int cursor;
 
     static void Main(string[] args)
@@ -23,6 +26,7 @@ class Drive
         {
             string[] kv = args[i].Split('=');
             if (kv[0] == "station") station = byte.Parse(kv[1]);
+            else if (kv[0] == "baud") baud = int.Parse(kv[1]);
             else start[kv[0]] = long.Parse(kv[1]);
         }
         using (SQLiteConnection con = new SQLiteConnection("data source=" + args[1]))
@@ -51,6 +55,7 @@ class Drive
                     byte[] reply = handle(frame);
                     if (reply != null)
                     {
+                        if (baud > 0) Thread.Sleep(reply.Length * 10 * 1000 / baud);
                         port.Write(reply, 0, reply.Length);
                         port.Flush();
                     }
@@ -115,7 +120,7 @@ class Drive
             if (f[0] == 0) return null;
             ushort[] words = read(addr, count);
             if (words == null) return exception(f);
-            reply.Add((byte)(count * 2));
+            reply.Add((byte)(words.Length * 2));
             foreach (ushort w in words) { reply.Add((byte)(w >> 8)); reply.Add((byte)w); }
         }
         else
@@ -170,7 +175,6 @@ class Drive
                 p.Value = p.Signed ? (long)(short)flat[k] : flat[k];
                 k++;
             }
-            Console.WriteLine("写入 " + p.Code + " = " + p.Value);
         }
         return true;
     }
