@@ -950,12 +950,13 @@ namespace 低压伺服调试软件
                 my_MessageBoxwarning = "";
                 MessageBox.Show(warning, grade, MessageBoxButtons.OK, grade == Form5.Show_Head.错误 ? MessageBoxIcon.Error : grade == Form5.Show_Head.警告 ? MessageBoxIcon.Warning : MessageBoxIcon.Information);
             }
-            if (label1报文计数.Text != modbus.printCN.ToString())
+            string count = modbus.printCN.ToString();      //先取计数：取报文时通讯线程又多记的一行，下次再对上
+            if (label1报文计数.Text != count)
             {
                 textBox报文显示区.Text = modbus.printTX;
                 textBox报文显示区.SelectionStart = textBox报文显示区.TextLength;
                 textBox报文显示区.ScrollToCaret();
-                label1报文计数.Text = modbus.printCN.ToString();
+                label1报文计数.Text = count;
             }
             if (Form6.enter_quick_reset_windows)
             {
