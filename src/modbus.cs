@@ -144,7 +144,7 @@ namespace 低压伺服调试软件
             }
         }
 
-        public static ushort CRC16(byte[] data, int length)
+        static ushort CRC16(byte[] data, int length)
         {
             ushort crc = 0xFFFF;
             for (int i = 0; i < length; i++)

@@ -31,7 +31,8 @@ namespace Tests
                 });
         }
 
-        // 9600 波特下约 100 个寄存器一块的应答要 200 多毫秒才传完：等得够久，当前值照常刷新，不掉线
+        // 选了高压380V产品再连 9600 波特：单位按该产品显示；约 100 个寄存器一块的应答要 200 多毫秒才传完，
+        // 等得够久，当前值照常刷新，不掉线
         [Fact]
         public void SlowLineStaysOnline()
         {
@@ -42,14 +43,34 @@ namespace Tests
                     f.combox串口名称.Text = Drive.Port;
                     f.combox波特率.Text = "9600";
                     f.text站号.Text = "3";
+                    f.radioButton高压380V产品.Checked = true;
                     Ui.Click(f.button通讯连接);
                     Assert.Equal("通讯模式", Form1.modeName);
+                    Assert.Equal("0.01Nm", Ui.Value(f, "H00_12", "单位"));     //所选产品的单位
                     Assert.True(Ui.Until(() => Ui.Value(f, "H0B_00") == "123", 10000));
                     modbus.Modbus_Write_reg(3, Sqlcode.funNameToAddr("H0B_00"), new ushort[] { 77 });
                     Assert.True(Ui.Until(() => f.label_当前速度.Text == "77", 10000));
                     Ui.Pump(3000);
                     Assert.Equal("通讯模式", Form1.modeName);
                     Assert.Empty(Ui.Messages);
+                    Ui.Stop(f);
+                });
+        }
+
+        // 连接中关主窗口，询问框里点 Cancel：窗口留着，通讯线程重新跑起来，当前值照常刷新
+        [Fact]
+        public void CloseCancelledKeepsRunning()
+        {
+            using (new Drive("station=3"))
+                Ui.Run(() =>
+                {
+                    Form1 f = Ui.Connect();
+                    f.Close();
+                    Assert.Contains(Form5.Show_Text.确定退出软件吗, Ui.Messages);
+                    Assert.True(f.Visible);
+                    Assert.True(f.backgroundWorker1.IsBusy);
+                    modbus.Modbus_Write_reg(3, Sqlcode.funNameToAddr("H0B_00"), new ushort[] { 55 });
+                    Assert.True(Ui.Until(() => f.label_当前速度.Text == "55"));
                     Ui.Stop(f);
                 });
         }

@@ -13,6 +13,13 @@ namespace Tests
     {
         static int Row(string code) { return Sqlcode.dgvAllParamName_Id.IndexOf(code); }
 
+        // 在弹出的选项列表里点第 index 项
+        static void Pick(Form1 f, int index)
+        {
+            f.combox_dg.SelectedIndex = index;
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f.combox_dg, new object[] { EventArgs.Empty });
+        }
+
         [Fact]
         public void PickingAnOptionWritesItsNumber()
         {
@@ -26,8 +33,7 @@ namespace Tests
                     Ui.ClickCell(f.dataGridView1, Row("H03_02"), "设置值");
                     Assert.True(f.combox_dg.Visible);
                     Assert.Equal(16, f.combox_dg.Items.Count);
-                    f.combox_dg.SelectedIndex = 7;
-                    typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f.combox_dg, new object[] { EventArgs.Empty });
+                    Pick(f, 7);
                     Assert.Equal("7", Ui.Value(f, "H03_02", "设置值"));
                     Assert.Equal("√", Ui.Value(f, "H03_02", "状态"));
                     Assert.False(f.combox_dg.Visible);
@@ -117,26 +123,32 @@ namespace Tests
                 });
         }
 
+        // H02_31 的设置值只在 H02_30 为 496 时能导入；下载选项 3 时 H02_30 不是 496 就拒绝
         [Fact]
         public void RestoreSelection3NeedsThePassword()
         {
+            string file = Path.Combine(Path.GetTempPath(), "恢复选项.csv");
+            File.WriteAllLines(file, new[] { "功能编号,修改方式,设置值", "H02_31,使能断开,3" });
             using (new Drive("station=3"))
                 Ui.Run(() =>
                 {
                     Form1 f = Ui.Connect();
-                    DataGridViewCell set = f.dataGridView1.Rows[Row("H02_31")].Cells["设置值"];
-                    set.Value = "3";
-                    Ui.DownloadAnswer = true;
-                    f.menu下载勾选项.PerformClick();
-                    Ui.Pump(500);
-                    Assert.Contains("H02_31" + Form5.Show_Text.此选项需要密码权限, Ui.Messages);
-                    Assert.Equal("0", Ui.Value(f, "H02_31"));
-                    modbus.Modbus_Write_reg(3, Sqlcode.funNameToAddr("H02_30"), new ushort[] { 496 });
-                    Assert.True(Ui.Until(() => Ui.Value(f, "H02_30") == "496"));
-                    set.Value = "3";
-                    Ui.DownloadAnswer = true;
-                    f.menu下载勾选项.PerformClick();
-                    Assert.True(Ui.Until(() => Ui.Value(f, "H02_31") == "3"));
+                    foreach (string password in new[] { "1", "496" })
+                    {
+                        Ui.Login(f, "496");
+                        Assert.True(Ui.Until(() => Ui.Value(f, "H02_30") == "496"));
+                        Ui.FileAnswer = file;
+                        f.menu导入参数设置值列.PerformClick();
+                        Assert.Equal("3", Ui.Value(f, "H02_31", "设置值"));
+                        Ui.Login(f, password);
+                        Assert.True(Ui.Until(() => Ui.Value(f, "H02_30") == password));
+                        Ui.Messages.Clear();
+                        Ui.DownloadAnswer = true;
+                        f.menu下载勾选项.PerformClick();
+                        Ui.Pump(500);
+                        Assert.Equal(password == "1", Ui.Messages.Contains("H02_31" + Form5.Show_Text.此选项需要密码权限));
+                        Assert.True(Ui.Until(() => Ui.Value(f, "H02_31") == (password == "1" ? "0" : "3")));
+                    }
                     Ui.Stop(f);
                 });
         }

@@ -1,4 +1,3 @@
-using System;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -9,18 +8,6 @@ namespace Tests
     // 恢复菜单、厂家权限登录与一键恢复窗口
     public class RestoreTests
     {
-        // 打开菜单，在密码框里输入，按一次回车。回车照 Mono 的送法：打开的下拉菜单收走 KeyDown（菜单随之收起），密码框只收到 KeyUp
-        static void Login(Form1 f, string password)
-        {
-            f.menu厂家权限登录.ShowDropDown();
-            f.text密码输入.Select();
-            f.text密码输入.Text = password;
-            Message down = Message.Create(f.menu厂家权限登录.DropDown.Handle, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero);
-            f.menu厂家权限登录.DropDown.PreProcessMessage(ref down);
-            Assert.False(f.menu厂家权限登录.DropDown.Visible);
-            typeof(ToolStripTextBox).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f.text密码输入, new object[] { new KeyEventArgs(Keys.Enter) });
-        }
-
         static string Hint()
         {
             return Form6.F6.Controls["label提示框"].Text;
@@ -33,7 +20,7 @@ namespace Tests
                 Ui.Run(() =>
                 {
                     Form1 f = Ui.Connect();
-                    Login(f, "4x6");
+                    Ui.Login(f, "4x6");
                     Ui.Pump(300);
                     Assert.Contains(Form5.Show_Text.密码必须为数字, Ui.Messages);
                     Assert.False(f.menu全部参数恢复.Enabled);
@@ -69,7 +56,7 @@ namespace Tests
                 Ui.Run(() =>
                 {
                     Form1 f = Ui.Connect();
-                    Login(f, "496");
+                    Ui.Login(f, "496");
                     Form6.F6.checkBox1.Checked = true;
                     Form6.F6.button一键恢复.PerformClick();
                     Assert.True(Ui.Until(() => Hint() == "一键恢复结束！！", 20000));
@@ -87,7 +74,7 @@ namespace Tests
                 Ui.Run(() =>
                 {
                     Form1 f = Ui.Connect();
-                    Login(f, "496");
+                    Ui.Login(f, "496");
                     Form6.F6.checkBox2.Checked = true;
                     Form6.F6.button一键恢复.PerformClick();
                     Assert.True(Ui.Until(() => Hint() == "需要断开使能再操作！！", 3000));

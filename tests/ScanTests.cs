@@ -23,14 +23,17 @@ namespace Tests
         [Fact]
         public void PortListHoldsTheDrive()
         {
-            using (new Drive())
-                Ui.Run(() =>
+            Ui.Run(() =>
+            {
+                Form1 f = Ui.Start();
+                Assert.DoesNotContain(Drive.Port, f.combox串口名称.Items.Cast<string>());
+                using (new Drive())
                 {
-                    Form1 f = Ui.Start();
                     Ui.Click(f.buttonCom扫描);
                     Assert.Contains(Drive.Port, f.combox串口名称.Items.Cast<string>());
-                    Ui.Stop(f);
-                });
+                }
+                Ui.Stop(f);
+            });
         }
 
         [Fact]

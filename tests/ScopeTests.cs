@@ -1,4 +1,6 @@
+using System;
 using System.Linq;
+using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Xunit;
 using 低压伺服调试软件;
@@ -27,10 +29,12 @@ namespace Tests
                     Assert.True(Ui.Until(() => Tab2.x_count > 6));
                     Ui.Pump(300);
                     Assert.Equal(new double[] { 0, 1, 2, 3, 4, 5 }, s.Points.Select(p => p.XValue));
+                    // 停止后驱动的值变了，画出的点仍是原来的值
                     Ui.Click(f.button示波器停止);
-                    int n = Tab2.s1_list_value.Count;
-                    Ui.Pump(500);
-                    Assert.Equal(n, Tab2.s1_list_value.Count);
+                    modbus.Modbus_Write_reg(3, Sqlcode.funNameToAddr("H0B_00"), new ushort[] { 456 });
+                    Assert.True(Ui.Until(() => f.label_当前速度.Text == "456"));
+                    Ui.Pump(300);
+                    Assert.All(s.Points, p => Assert.Equal(123, p.YValues[0]));
                     Ui.Stop(f);
                 });
         }
@@ -73,33 +77,34 @@ namespace Tests
                 Ui.Run(() =>
                 {
                     Form1 f = Ui.Connect();
+                    TextBox text = (TextBox)Print(f, "textBox报文显示区");
+                    Control count = Print(f, "label1报文计数");
                     Ui.Click(f.button报文打印);
-                    Assert.True(Ui.Until(() => Print(f, "label1报文计数").Text != "0" && Print(f, "label1报文计数").Text != ""));
-                    Ui.Pump(100);
-                    Assert.StartsWith("TX: 03 03 ", ((System.Windows.Forms.TextBox)Print(f, "textBox报文显示区")).Lines[0]);
-                    Assert.StartsWith("RX: 03 03 ", ((System.Windows.Forms.TextBox)Print(f, "textBox报文显示区")).Lines[1]);
-                    Assert.Equal(modbus.printCN.ToString(), Print(f, "label1报文计数").Text);
-
+                    Assert.True(Ui.Until(() => text.Lines.Length > 6));
+                    // 暂停后计数和报文都不再变，而且对得上；读请求后面跟着它的应答
                     Ui.Click(f.button报文暂停);
-                    Ui.Pump(100);
-                    int n = modbus.printCN;
+                    Ui.Pump(200);
+                    string shown = text.Text, counted = count.Text;
                     Ui.Pump(300);
-                    Assert.Equal(n, modbus.printCN);
+                    Assert.Equal(shown, text.Text);
+                    Assert.Equal(counted, count.Text);
+                    string[] lines = text.Lines.Where(l => l != "").ToArray();
+                    Assert.Equal(counted, lines.Length.ToString());
+                    int tx = Array.FindIndex(lines, l => l.StartsWith("TX: 03 03 "));
+                    Assert.StartsWith("RX: 03 03 ", lines[tx + 1]);
 
                     Ui.Click(f.button报文清屏);
                     Ui.Pump(100);
-                    Assert.Equal("", Print(f, "textBox报文显示区").Text);
-                    Assert.Equal("0", Print(f, "label1报文计数").Text);
+                    Assert.Equal("", text.Text);
+                    Assert.Equal("0", count.Text);
 
-                    // 不打印读报文时只剩写报文
+                    // 不打印读报文时只剩写报文：内部复位操作 → 用户参数恢复 写 H02_31 = 1
                     f.checkBox打印读报文.Checked = false;
                     Ui.Click(f.button报文打印);
-                    Form1.modbus_Down_Addr = Sqlcode.funNameToAddr("H06_03");
-                    Form1.modbus_Down_Value[0] = 5;
-                    Form1.modbus_Down_Flag = 2;
-                    Assert.True(Ui.Until(() => Print(f, "label1报文计数").Text == "2"));
+                    f.menu用户参数恢复.PerformClick();
+                    Assert.True(Ui.Until(() => count.Text == "2"));
                     Ui.Pump(300);
-                    Assert.Equal(new[] { "TX: 03 06 06 03 00 05", "RX: 03 06 06 03 00 05" }, ((System.Windows.Forms.TextBox)Print(f, "textBox报文显示区")).Lines.Where(l => l != "").Select(l => l.Substring(0, 21)));
+                    Assert.Equal(new[] { "TX: 03 06 02 1F 00 01", "RX: 03 06 02 1F 00 01" }, text.Lines.Where(l => l != "").Select(l => l.Substring(0, 21)));
                     Ui.Click(f.button报文暂停);
                     Ui.Stop(f);
                 });

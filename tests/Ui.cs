@@ -59,7 +59,7 @@ namespace Tests
             Messages.Clear();
             FileAnswer = null;
             DownloadAnswer = null;
-            Export.csv_To_form();
+            typeof(Form1).Assembly.GetType("低压伺服调试软件.Export").GetMethod("csv_To_form").Invoke(null, null);   //Export 是 internal
             Form1 f = new Form1();
             f.Show();
             Pump(300);
@@ -110,13 +110,22 @@ namespace Tests
             return c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Descendants(k)));
         }
 
+        // 询问框像用户那样看一会儿（0.3 s）再点 Cancel，其余提示框直接关掉
         static void CloseMessageBoxes()
         {
             foreach (Form box in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList())
             {
-                FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                Messages.Add((string)text.GetValue(box));
-                box.Close();
+                if (box.Tag == null)
+                {
+                    FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    Messages.Add((string)text.GetValue(box));
+                    box.Tag = DateTime.Now;
+                }
+                Button cancel = box.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Cancel");
+                if (cancel == null)
+                    box.Close();
+                else if (DateTime.Now - (DateTime)box.Tag > TimeSpan.FromMilliseconds(300))
+                    cancel.PerformClick();
             }
         }
 
@@ -159,6 +168,18 @@ namespace Tests
             g.EditingControl.Text = text;
             g.EndEdit();
             Pump(50);
+        }
+
+        // 打开菜单，在密码框里输入，按一次回车。回车照 Mono 的送法：打开的下拉菜单收走 KeyDown（菜单随之收起），密码框只收到 KeyUp
+        public static void Login(Form1 f, string password)
+        {
+            f.menu厂家权限登录.ShowDropDown();
+            f.text密码输入.Select();
+            f.text密码输入.Text = password;
+            Message down = Message.Create(f.menu厂家权限登录.DropDown.Handle, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero);
+            f.menu厂家权限登录.DropDown.PreProcessMessage(ref down);
+            Assert.False(f.menu厂家权限登录.DropDown.Visible);
+            typeof(ToolStripTextBox).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f.text密码输入, new object[] { new KeyEventArgs(Keys.Enter) });
         }
 
         public static string Value(Form1 f, string code, string column = "当前值")

@@ -1,8 +1,4 @@
-using System.Runtime.CompilerServices;
-
-// 测试项目要像 Program.Main 那样读厂家软件信息（Export 是 internal）
-[assembly: InternalsVisibleTo("Tests")]
-
+// Tab1.cs 引用了这个命名空间（原来放资源类），这里只留下空的命名空间
 namespace 低压伺服调试软件.Properties
 {
 }
