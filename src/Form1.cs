@@ -992,15 +992,14 @@ namespace 低压伺服调试软件
         // 当前格移动完后当前行仍不在竖向视野里时，按显示的行算出让它露出来的位置，像拖滚动条那样滚过去
         private void dgv当前行滚进视野()
         {
-            System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
-            ScrollBar bar = (ScrollBar)typeof(DataGridView).GetProperty("VerticalScrollBar", flags).GetValue(dataGridView1, null);
-            ScrollBar hbar = (ScrollBar)typeof(DataGridView).GetProperty("HorizontalScrollBar", flags).GetValue(dataGridView1, null);
-            int height = dataGridView1.ClientSize.Height - dataGridView1.ColumnHeadersHeight - (hbar.Visible ? hbar.Height : 0);
             DataGridViewRow row = dataGridView1.CurrentRow;
             if (row == null)
             {
                 return;
             }
+            System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            ScrollBar hbar = (ScrollBar)typeof(DataGridView).GetProperty("HorizontalScrollBar", flags).GetValue(dataGridView1, null);
+            int height = dataGridView1.ClientSize.Height - dataGridView1.ColumnHeadersHeight - (hbar.Visible ? hbar.Height : 0);
             Rectangle shown = dataGridView1.GetRowDisplayRectangle(row.Index, false);
             if (shown.Height > 0 && shown.Bottom <= dataGridView1.ColumnHeadersHeight + height)
             {
@@ -1018,6 +1017,7 @@ namespace 低压伺服调试软件
                     offset += dataGridView1.Rows[i].Height;
                 }
             }
+            ScrollBar bar = (ScrollBar)typeof(DataGridView).GetProperty("VerticalScrollBar", flags).GetValue(dataGridView1, null);
             bar.Value = Math.Min(offset, bar.Maximum);
             typeof(ScrollBar).GetMethod("OnScroll", flags).Invoke(bar, new object[] { new ScrollEventArgs(ScrollEventType.ThumbPosition, bar.Value, ScrollOrientation.VerticalScroll) });
         }
