@@ -976,6 +976,7 @@ namespace 低压伺服调试软件
             string funName = dataGridView1.Rows[e.RowIndex].Cells[Form5.Param_TB_Column_Name.功能编号].Value.ToString();
             if (Tab1.cell_Judge_Combox(funName))
             {
+                dgv当前行滚进视野();      //先把点击时的滚动纠正过来，列表才盖在这格上
                 Tab1.combox_show(funName);
             }
         }
@@ -989,7 +990,7 @@ namespace 低压伺服调试软件
         }
 
         // Mono 把当前格滚进视野时按行号计算、连隐藏的行也算上，分组后会滚到空白处或把当前行滚到上面：
-        // 当前格移动完后当前行仍不在竖向视野里时，按显示的行算出让它露出来的位置，像拖滚动条那样滚过去
+        // 当前格移动完后，整组放得下而第一个显示行不在最上面，或放不下而当前行不在竖向视野里时，按显示的行算出位置，像拖滚动条那样滚过去
         private void dgv当前行滚进视野()
         {
             DataGridViewRow row = dataGridView1.CurrentRow;
@@ -1000,12 +1001,13 @@ namespace 低压伺服调试软件
             System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
             ScrollBar hbar = (ScrollBar)typeof(DataGridView).GetProperty("HorizontalScrollBar", flags).GetValue(dataGridView1, null);
             int height = dataGridView1.ClientSize.Height - dataGridView1.ColumnHeadersHeight - (hbar.Visible ? hbar.Height : 0);
-            Rectangle shown = dataGridView1.GetRowDisplayRectangle(row.Index, false);
+            bool fits = dataGridView1.Rows.GetRowsHeight(DataGridViewElementStates.Visible) <= height;      //整组放得下时第一个显示行要在最上面
+            Rectangle shown = dataGridView1.GetRowDisplayRectangle(fits ? dataGridView1.Rows.GetFirstRow(DataGridViewElementStates.Visible) : row.Index, false);
             if (shown.Height > 0 && shown.Bottom <= dataGridView1.ColumnHeadersHeight + height)
             {
                 return;
             }
-            int used = 0, offset = 0;      //当前行及其上放得下的显示行留在视野里，更上面的显示行高度之和就是滚动位置
+            int used = 0, offset = 0;      //当前行及其上放得下的显示行留在视野里，更上面的显示行高度之和就是滚动位置（放得下时为 0）
             for (int i = row.Index; i >= 0; i = dataGridView1.Rows.GetPreviousRow(i, DataGridViewElementStates.Visible))
             {
                 if (offset == 0 && used + dataGridView1.Rows[i].Height <= height)
@@ -1026,6 +1028,7 @@ namespace 低压伺服调试软件
         private void combox_dg_SelectionChangeCommitted(object sender, EventArgs e)
         {
             string item = combox_dg.SelectedItem.ToString();
+            dataGridView1.EndEdit();      //再点当前格会进入编辑：先结束编辑，免得离开时编辑框里的旧文字写回来
             dataGridView1.CurrentCell.Value = item.Substring(0, item.IndexOf(':'));
             combox_dg.Visible = false;
             Tab1.cellSet_Check(dataGridView1);

@@ -37,9 +37,14 @@ namespace Tests
                     Assert.Equal("7", Ui.Value(f, "H03_02", "设置值"));
                     Assert.Equal("√", Ui.Value(f, "H03_02", "状态"));
                     Assert.False(f.combox_dg.Visible);
+                    // 再点当前格（进入编辑）又开列表，选的数在离开这格后仍是设置值
+                    Ui.ClickCell(f.dataGridView1, Row("H03_02"), "设置值");
+                    Assert.True(f.combox_dg.Visible);
+                    Pick(f, 6);
                     // 没有选项的参数不弹列表
                     Ui.ClickCell(f.dataGridView1, Row("H03_00"), "设置值");
                     Assert.False(f.combox_dg.Visible);
+                    Assert.Equal("6", Ui.Value(f, "H03_02", "设置值"));
                     // 列表开着时在格里输入再回车，当前格移到下一行，列表随之收起
                     Ui.ClickCell(f.dataGridView1, Row("H03_05"), "设置值");
                     Assert.True(f.combox_dg.DroppedDown);
@@ -51,6 +56,9 @@ namespace Tests
                     Assert.Contains("H03_05" + Form5.Show_Text.设置值不在范围内_已重置_请重新输入, Ui.Messages);
                     Assert.Equal(Row("H03_06"), f.dataGridView1.CurrentCell.RowIndex);
                     Assert.False(f.combox_dg.Visible || f.combox_dg.DroppedDown);
+                    // 列表盖在点的那格上
+                    Ui.ClickCell(f.dataGridView1, Row("H03_10"), "设置值");
+                    Assert.Equal(f.dataGridView1.GetCellDisplayRectangle(f.dataGridView1.Columns["设置值"].Index, Row("H03_10"), false).Y + f.dataGridView1.Top, f.combox_dg.Top);
                     Ui.Stop(f);
                 });
         }

@@ -78,6 +78,20 @@ namespace Tests
             {
                 Form1 f = Ui.Start();
                 DataGridView g = f.dataGridView1;
+                // 放得下的组：点过别的组再回来，连点几格，组的第一行仍在最上面
+                f.treeView参数选择.SelectedNode = f.treeView参数选择.Nodes[0];
+                Ui.Pump(100);
+                f.treeView参数选择.SelectedNode = f.treeView参数选择.Nodes[2];
+                Ui.Pump(100);
+                int h03 = Sqlcode.dgvAllParamName_Id.IndexOf("H03_00"), h02 = Sqlcode.dgvAllParamName_Id.IndexOf("H03_02"), h05 = Sqlcode.dgvAllParamName_Id.IndexOf("H03_05");
+                Assert.True(g.Rows.GetRowsHeight(DataGridViewElementStates.Visible) < g.ClientSize.Height - g.ColumnHeadersHeight);
+                Ui.ClickCell(g, h02, "描述");
+                Ui.ClickCell(g, h02, "设置值");
+                Ui.ClickCell(g, h05, "设置值");
+                Assert.Equal(h05, g.CurrentCell.RowIndex);
+                Assert.True(Shown(g, h03), "H03_00");
+                Ui.ClickCell(g, h05, "设置值");
+                Assert.True(Shown(g, h03), "H03_00 again");
                 foreach (int node in new[] { 7, 6 })
                 {
                     if (node == 6)
