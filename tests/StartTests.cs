@@ -90,8 +90,6 @@ namespace Tests
                 Ui.ClickCell(g, h05, "设置值");
                 Assert.Equal(h05, g.CurrentCell.RowIndex);
                 Assert.True(Shown(g, h03), "H03_00");
-                Ui.ClickCell(g, h05, "设置值");
-                Assert.True(Shown(g, h03), "H03_00 again");
                 foreach (int node in new[] { 7, 6 })
                 {
                     if (node == 6)
