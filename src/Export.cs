@@ -2,6 +2,7 @@ using System.Data.SQLite;
 using System.Data;
 using System.Linq;
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 using System.Threading;
@@ -184,11 +185,10 @@ namespace 低压伺服调试软件
                             {
                                 if (!(text == ""))
                                 {
-                                    // A plain Split on commas does not undo the quoting written by
-                                    // Dg_To_Csv. A quoted field that contains a comma is split
-                                    // into extra cells, and the surrounding quotes stay in the
-                                    // value.
-                                    string[] array = text.Split(new char[] { ',' });
+                                    // csv拆分 undoes the quoting written by Dg_To_Csv, so a quoted
+                                    // field that contains a comma stays one cell, without its
+                                    // surrounding quotes.
+                                    string[] array = csv拆分(text);
                                     int num = array.Length;
                                     // The first non-empty line supplies the column names. Blank
                                     // lines are skipped before this test, so they never become the
@@ -243,7 +243,7 @@ namespace 低压伺服调试软件
                                     // When H02_30 equals "496", every matched row is written.
                                     // Otherwise H00 and H01 rows, and rows whose 设置值 shows "---",
                                     // keep their current value.
-                                    if (!(text2 != "496") || (!(text3 == "H00") && !(text3 == "H01") && !(dataGridView1.Rows[num3].Cells[Form5.Param_TB_Column_Name.设置值].Value.ToString() == "---")))
+                                    if (!(text2 != "496") || (!(text3.Substring(0, 3) == "H00") && !(text3.Substring(0, 3) == "H01") && !(dataGridView1.Rows[num3].Cells[Form5.Param_TB_Column_Name.设置值].Value.ToString() == "---")))
                                     {
                                         // getColumn must name a header column of the file; an
                                         // unknown name throws and is reported in the catch, after
@@ -367,6 +367,37 @@ namespace 低压伺服调试软件
 
             Form1.my_MessageBoxgrade = Form5.Show_Head.错误;
             Form1.my_MessageBoxwarning = Form5.Show_Text.厂家CSV文件不存在;
+        }
+
+        // 按 Dg_To_Csv 的引号规则拆分一行：引号内的逗号不拆，"" 还原为 "
+        static string[] csv拆分(string text)
+        {
+            List<string> fields = new List<string>();
+            StringBuilder field = new StringBuilder();
+            bool quoted = false;
+            for (int i = 0; i < text.Length; i++)
+            {
+                if (text[i] == '"' && quoted && i + 1 < text.Length && text[i + 1] == '"')
+                {
+                    field.Append('"');
+                    i++;
+                }
+                else if (text[i] == '"')
+                {
+                    quoted = !quoted;
+                }
+                else if (text[i] == ',' && !quoted)
+                {
+                    fields.Add(field.ToString());
+                    field.Clear();
+                }
+                else
+                {
+                    field.Append(text[i]);
+                }
+            }
+            fields.Add(field.ToString());
+            return fields.ToArray();
         }
 
         /// <summary>

@@ -172,12 +172,19 @@ namespace Tests
                     Form1 f = Ui.Connect();
                     f.tabControl1.SelectedTab = f.tab参数设置窗口;
                     Ui.Type(f, "H06_03", "300");
+                    Ui.Login(f, "622");     //622 只放开 H00_28
+                    Assert.True(Ui.Until(() => Ui.Value(f, "H00_28", "设置值") == ""));
+                    Ui.Type(f, "H00_28", "5");
                     Ui.FileAnswer = file;
                     f.menu用户参数表全盘导出csv文件.PerformClick();
                     Assert.True(Ui.Until(() => Ui.Messages.Contains(Form5.Show_Text.用户参数表全盘导出CSV文件成功)));
                     string[] lines = File.ReadAllLines(file);
                     Assert.StartsWith("功能编号,描述,设置值,当前值", lines[0]);
                     Assert.Equal(147, lines.Length);
+                    // 表格软件另存时给含逗号、引号的字段加引号
+                    int row = Array.FindIndex(lines, l => l.StartsWith("H06_03,"));
+                    lines[row] = lines[row].Replace("速度指令键盘设定值", "\"速度,\"\"指令\"\"\"");
+                    File.WriteAllLines(file, lines, System.Text.Encoding.Default);
 
                     f.menu清空设置值列.PerformClick();
                     Assert.Equal("", Ui.Value(f, "H06_03", "设置值"));
@@ -188,6 +195,7 @@ namespace Tests
                     f.menu导入参数设置值列.PerformClick();
                     Assert.Equal("300", Ui.Value(f, "H06_03", "设置值"));
                     Assert.Equal("√", Ui.Value(f, "H06_03", "状态"));
+                    Assert.Equal("", Ui.Value(f, "H00_28", "设置值"));   //H02_30 不是 496 时 H00 组不导入
                     // 当前值列导进设置值列：与当前值相同，不打勾
                     Ui.FileAnswer = file;
                     f.menu导入参数当前值列.PerformClick();
