@@ -260,6 +260,7 @@ namespace 低压伺服调试软件
                 string funWordSz = "";
 
                 string dataType = Form1.F1.dataGridView1.Rows[rows_num].Cells[Form5.Param_TB_Column_Name.数据类型].Value.ToString();
+                int rowAddr = movAddr;        //本行的起始位置
 
                 try
                 {
@@ -321,15 +322,16 @@ namespace 低压伺服调试软件
                     Form1.my_MessageBoxgrade = Form5.Show_Head.错误;
                     Form1.my_MessageBoxwarning = errName + ee.Message;
 
-                    // The failed row still takes its one or two words, so every later row keeps
-                    // reading from its own place in the buffer.
+                    // The failed row still takes its one or two words, counted from where it
+                    // began, so every later row keeps reading from its own place in the buffer
+                    // whether the read or the cell write threw.
                     if (dataType == "Int16" || dataType == "UInt16")
                     {
-                        movAddr = movAddr + 1;
+                        movAddr = rowAddr + 1;
                     }
                     if (dataType == "Int32" || dataType == "UInt32")
                     {
-                        movAddr = movAddr + 1;
+                        movAddr = rowAddr + 1;
                         movAddr = movAddr + 1;
                     }
                 }
