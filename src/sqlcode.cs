@@ -175,20 +175,23 @@ namespace 低压伺服调试软件
         public static bool sqtable_check()//验证表是否存在 
         {
             //获取表数目
+            int num;
             try
             {
-            // A failed Open is reported as a missing or invalid database rather than thrown.
+            // A failed Open or count is reported as a missing or invalid database rather than
+            // thrown, and the connection is closed again.
             con.Open();
-            }
-            catch
-            {
-                return false;
-            }
             cmd.Connection = con;
             String cmdstr = "SELECT COUNT(*) FROM sqlite_master where type = 'table' ";
             cmd.CommandText = cmdstr;
             cmd.CommandType = System.Data.CommandType.Text;
-            int num = Convert.ToInt32(cmd.ExecuteScalar());
+            num = Convert.ToInt32(cmd.ExecuteScalar());
+            }
+            catch
+            {
+                con.Close();
+                return false;
+            }
             con.Close();
 
             // The database is accepted only when it holds exactly 7 tables. If it can't be opened,
@@ -480,7 +483,7 @@ namespace 低压伺服调试软件
                 {
                     dgvGroup_ParamId[8].Add(i);
                 }
-                else if (funname_now == "H0D" )
+                else if (funname_now == "H0D" || funname_now == "H0E")
                 {
                     dgvGroup_ParamId[9].Add(i);
                 }
@@ -498,10 +501,9 @@ namespace 低压伺服调试软件
                 }
                
             
-                // Register counting follows the same groups as the tree above, with one
-                // difference: H0E is counted here into group 9 but is never added to
-                // dgvGroup_ParamId. Only the Int16/UInt16 types (1 register) and Int32/UInt32
-                // types (2 registers) are counted; any other type adds nothing.
+                // Register counting follows the same groups as the tree above. Only the
+                // Int16/UInt16 types (1 register) and Int32/UInt32 types (2 registers) are
+                // counted; any other type adds nothing.
                 switch (funcId_now.Substring(0, 3))
                 {
                     case "H00":
