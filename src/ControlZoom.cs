@@ -1401,7 +1401,7 @@ namespace 低压伺服调试软件
             // Changing ItemHeight can reset the tree's scroll and expansion layout, which is why
             // the expansion state is captured first.
             Form1.F1.treeView参数选择.ItemHeight = (int)(trv参数选择ItemHeight * newy);
-            if (tree1expanded[0]) { Form1.F1.treeView参数选择.Nodes[0].Expand();  }//对树形组件进行子项目位置重定位
+            if (tree1expanded[1]) { Form1.F1.treeView参数选择.Nodes[0].Expand();  }//对树形组件进行子项目位置重定位
 
             //设置参数表格数据栏的字体大小跟随主界面大小变化
             Form1.F1.dataGridView1.RowsDefaultCellStyle.Font = new Font("宋体", 9 * newy);
