@@ -23,14 +23,14 @@ namespace 低压伺服调试软件
 
             // Matches on the shown text, so only exactly "PDO1" to "PDO4" queue a write; any other
             // text changes nothing.
-            switch(Instance.comboBox_选择的PDO通道.Text)
+            switch(F1.comboBox_选择的PDO通道.Text)
             {
                 // H17_22 must be listed in dgvAllParamName_Id, since a missing name gives index -1
                 // and the row lookup throws.
                 case "PDO1":
                     {
                         //异步修改
-                        Instance.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("H17_22")].Cells[Form5.Param_TB_Column_Name.设置值].Value = "";
+                        F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("H17_22")].Cells[Form5.Param_TB_Column_Name.设置值].Value = "";
                         //设置下发标志，将第22个H17参数设置为1，告诉伺服参数选择通道为PDO1
                         modbus_Down_Flag = 2;
                         modbus_Down_Addr = Sqlcode.funNameToAddr("H17_22");
@@ -41,7 +41,7 @@ namespace 低压伺服调试软件
                 case "PDO2":
                     {
                         //异步修改
-                        Instance.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("H17_22")].Cells[Form5.Param_TB_Column_Name.设置值].Value = "";
+                        F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("H17_22")].Cells[Form5.Param_TB_Column_Name.设置值].Value = "";
                         //设置下发标志，将第22个H17参数设置为2，告诉伺服参数选择通道为PDO2
                         modbus_Down_Flag = 2;
                         modbus_Down_Addr = Sqlcode.funNameToAddr("H17_22");
@@ -51,7 +51,7 @@ namespace 低压伺服调试软件
                 case "PDO3":
                     {
                         //异步修改
-                        Instance.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("H17_22")].Cells[Form5.Param_TB_Column_Name.设置值].Value = "";
+                        F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("H17_22")].Cells[Form5.Param_TB_Column_Name.设置值].Value = "";
                         //设置下发标志，将第22个H17参数设置为3，告诉伺服参数选择通道为PDO3
                         modbus_Down_Flag = 2;
                         modbus_Down_Addr = Sqlcode.funNameToAddr("H17_22");
@@ -61,7 +61,7 @@ namespace 低压伺服调试软件
                 case "PDO4":
                     {
                         //异步修改
-                        Instance.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("H17_22")].Cells[Form5.Param_TB_Column_Name.设置值].Value = "";
+                        F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("H17_22")].Cells[Form5.Param_TB_Column_Name.设置值].Value = "";
                         //设置下发标志，将第22个H17参数设置为4，告诉伺服参数选择通道为PDO4
                         modbus_Down_Flag = 2;
                         modbus_Down_Addr = Sqlcode.funNameToAddr("H17_22");

@@ -50,7 +50,6 @@ namespace 低压伺服调试软件
             Type type3 = this.dataGridView_402.GetType();
             type3.GetProperty("DoubleBuffered", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(this.dataGridView_402, true, null);
         }
-        static public Form1 Instance { get { return F1; } }    // F1 的另一个名字
         public static ushort modbus_Down_Flag = 0;
         public static ushort modbus_Down_Addr = 0;
         public static ushort[] modbus_Down_Value = new ushort[1];   //排队下发的值

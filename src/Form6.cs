@@ -7,8 +7,7 @@ namespace 低压伺服调试软件
     public partial class Form6 : Form
     {
 
-        public static Form6 Instance;
-        public static Form6 F6 { get { return Instance; } set { Instance = value; } }    // Instance 的另一个名字
+        public static Form6 F6;
         public static bool reset_ing = false;
         public static int tick = 0;
         public static int time_out_count = 0;
@@ -18,7 +17,7 @@ namespace 低压伺服调试软件
         {
             InitializeComponent();
             // The static step method reaches the controls through this field.
-            Instance = this;
+            F6 = this;
 
         }
 
@@ -48,15 +47,15 @@ namespace 低压伺服调试软件
             string s_temp; //临时存放读取值
             // This is the read-back that confirms the unlock code. It is read on every call and
             // compared as text, so it must show exactly "496".
-            s_temp = Form1.Instance.dataGridView1.Rows[Sqlcode.H02_30].Cells[Form5.Param_TB_Column_Name.当前值].Value.ToString();
+            s_temp = Form1.F1.dataGridView1.Rows[Sqlcode.H02_30].Cells[Form5.Param_TB_Column_Name.当前值].Value.ToString();
 
             // Both abort checks run before the idle check and clear reset_ing. The idle branch
             // below then resets the bar and counters on the same call.
             if ((Form1.modeName == "离线模式") && reset_ing)
             {
-                Instance.label提示框.ForeColor = Color.Red;
-                Instance.label提示框.Text = "下载时通讯被断开，强制中断！！";
-                Instance.progressBar1.Value = 0;
+                F6.label提示框.ForeColor = Color.Red;
+                F6.label提示框.Text = "下载时通讯被断开，强制中断！！";
+                F6.progressBar1.Value = 0;
                 time_out_count = 0;
                 tick = 0;
                 reset_ing = false;
@@ -64,9 +63,9 @@ namespace 低压伺服调试软件
 
             if (Form1.son && reset_ing) //使能
             {
-                Instance.label提示框.ForeColor = Color.Red;
-                Instance.label提示框.Text = "需要断开使能再操作！！";
-                Instance.progressBar1.Value = 0;
+                F6.label提示框.ForeColor = Color.Red;
+                F6.label提示框.Text = "需要断开使能再操作！！";
+                F6.progressBar1.Value = 0;
                 time_out_count = 0;
                 tick = 0;
                 reset_ing = false;
@@ -75,7 +74,7 @@ namespace 低压伺服调试软件
             // While idle, each call only resets the bar and counters.
             if (reset_ing == false)
             {
-                Instance.progressBar1.Value = 0;
+                F6.progressBar1.Value = 0;
                 time_out_count = 0;
                 tick = 0;
                 return;
@@ -85,9 +84,9 @@ namespace 低压伺服调试软件
             // 1, 31, 61, 91 and 121, in the order box 5, 4, 3, 2, 1, and 151 finishes. The same
             // value drives the bar, so it must stay within Maximum.
             tick++;
-            Instance.progressBar1.Value = tick;
+            F6.progressBar1.Value = tick;
 
-            Instance.label提示框.ForeColor = Color.Black;
+            F6.label提示框.ForeColor = Color.Black;
 
             // No step matches ticks 2–3 or 6–30, so those calls only move the bar. This spaces the
             // check after the unlock write, and the next block after the selection write. Example
@@ -95,7 +94,7 @@ namespace 低压伺服调试软件
             // confirms, 125 writes selection 1, and 151 finishes.
             if (tick == 1)
             {
-                if (Instance.checkBox5.Checked == false)
+                if (F6.checkBox5.Checked == false)
                 {
                     // This is 30 rather than 31 because the next call increments before matching.
                     // It jumps straight to box 4's block.
@@ -108,7 +107,7 @@ namespace 低压伺服调试软件
                     Form1.modbus_Down_Flag = 2;
                     Form1.modbus_Down_Addr = Sqlcode.funNameToAddr("H02_30");
                     Form1.modbus_Down_Value[0] = 496;
-                    Instance.label提示框.Text = "正在下载H02-30密码496";
+                    F6.label提示框.Text = "正在下载H02-30密码496";
                     // The miss count is restarted per block, so each unlock wait gets its own 30
                     // misses.
                     time_out_count = 0;
@@ -133,7 +132,7 @@ namespace 低压伺服调试软件
                     // The error is left in Form1's fields rather than shown here.
                     Form1.my_MessageBoxgrade = Form5.Show_Head.错误;
                     Form1.my_MessageBoxwarning = "H02-30密码496未下载进去，超时请重试";
-                    Instance.progressBar1.Value = 0;
+                    F6.progressBar1.Value = 0;
                     time_out_count = 0;
                     tick = 0;
                     reset_ing = false;
@@ -145,14 +144,14 @@ namespace 低压伺服调试软件
                 Form1.modbus_Down_Flag = 2;
                 Form1.modbus_Down_Addr = Sqlcode.funNameToAddr("H02_31");
                 Form1.modbus_Down_Value[0] = 5;
-                Instance.label提示框.Text = "正在下载H02-30选择项5";
+                F6.label提示框.Text = "正在下载H02-30选择项5";
 
                 return;
             }
 
             if (tick == 31)
             {
-                if (Instance.checkBox4.Checked == false)
+                if (F6.checkBox4.Checked == false)
                 {
                     tick = 60;
                 }
@@ -161,7 +160,7 @@ namespace 低压伺服调试软件
                     Form1.modbus_Down_Flag = 2;
                     Form1.modbus_Down_Addr = Sqlcode.funNameToAddr("H02_30");
                     Form1.modbus_Down_Value[0] = 496;
-                    Instance.label提示框.Text = "正在下载H02-30密码496";
+                    F6.label提示框.Text = "正在下载H02-30密码496";
                     time_out_count = 0;
                 }
 
@@ -180,7 +179,7 @@ namespace 低压伺服调试软件
                 {
                     Form1.my_MessageBoxgrade = Form5.Show_Head.错误;
                     Form1.my_MessageBoxwarning = "H02-30密码496未下载进去，超时请重试";
-                    Instance.progressBar1.Value = 0;
+                    F6.progressBar1.Value = 0;
                     time_out_count = 0;
                     tick = 0;
                     reset_ing = false;
@@ -192,14 +191,14 @@ namespace 低压伺服调试软件
                 Form1.modbus_Down_Flag = 2;
                 Form1.modbus_Down_Addr = Sqlcode.funNameToAddr("H02_31");
                 Form1.modbus_Down_Value[0] = 4;
-                Instance.label提示框.Text = "正在下载H02-30选择项4";
+                F6.label提示框.Text = "正在下载H02-30选择项4";
 
                 return;
             }
 
             if (tick == 61)
             {
-                if (Instance.checkBox3.Checked == false)
+                if (F6.checkBox3.Checked == false)
                 {
                     tick = 90;
                 }
@@ -208,7 +207,7 @@ namespace 低压伺服调试软件
                     Form1.modbus_Down_Flag = 2;
                     Form1.modbus_Down_Addr = Sqlcode.funNameToAddr("H02_30");
                     Form1.modbus_Down_Value[0] = 496;
-                    Instance.label提示框.Text = "正在下载H02-30密码496";
+                    F6.label提示框.Text = "正在下载H02-30密码496";
                     time_out_count = 0;
                 }
 
@@ -227,7 +226,7 @@ namespace 低压伺服调试软件
                 {
                     Form1.my_MessageBoxgrade = Form5.Show_Head.错误;
                     Form1.my_MessageBoxwarning = "H02-30密码496未下载进去，超时请重试";
-                    Instance.progressBar1.Value = 0;
+                    F6.progressBar1.Value = 0;
                     time_out_count = 0;
                     tick = 0;
                     reset_ing = false;
@@ -239,14 +238,14 @@ namespace 低压伺服调试软件
                 Form1.modbus_Down_Flag = 2;
                 Form1.modbus_Down_Addr = Sqlcode.funNameToAddr("H02_31");
                 Form1.modbus_Down_Value[0] = 3;
-                Instance.label提示框.Text = "正在下载H02-30选择项3";
+                F6.label提示框.Text = "正在下载H02-30选择项3";
 
                 return;
             }
 
             if (tick == 91)
             {
-                if (Instance.checkBox2.Checked == false)
+                if (F6.checkBox2.Checked == false)
                 {
                     tick = 120;
                 }
@@ -255,7 +254,7 @@ namespace 低压伺服调试软件
                     Form1.modbus_Down_Flag = 2;
                     Form1.modbus_Down_Addr = Sqlcode.funNameToAddr("H02_30");
                     Form1.modbus_Down_Value[0] = 496;
-                    Instance.label提示框.Text = "正在下载H02-30密码496";
+                    F6.label提示框.Text = "正在下载H02-30密码496";
                     time_out_count = 0;
                 }
 
@@ -274,7 +273,7 @@ namespace 低压伺服调试软件
                 {
                     Form1.my_MessageBoxgrade = Form5.Show_Head.错误;
                     Form1.my_MessageBoxwarning = "H02-30密码496未下载进去，超时请重试";
-                    Instance.progressBar1.Value = 0;
+                    F6.progressBar1.Value = 0;
                     time_out_count = 0;
                     tick = 0;
                     reset_ing = false;
@@ -286,14 +285,14 @@ namespace 低压伺服调试软件
                 Form1.modbus_Down_Flag = 2;
                 Form1.modbus_Down_Addr = Sqlcode.funNameToAddr("H02_31");
                 Form1.modbus_Down_Value[0] = 2;
-                Instance.label提示框.Text = "正在下载H02-30选择项2";
+                F6.label提示框.Text = "正在下载H02-30选择项2";
 
                 return;
             }
 
             if (tick == 121)
             {
-                if (Instance.checkBox1.Checked == false)
+                if (F6.checkBox1.Checked == false)
                 {
                     tick = 150;
                 }
@@ -302,7 +301,7 @@ namespace 低压伺服调试软件
                     Form1.modbus_Down_Flag = 2;
                     Form1.modbus_Down_Addr = Sqlcode.funNameToAddr("H02_30");
                     Form1.modbus_Down_Value[0] = 496;
-                    Instance.label提示框.Text = "正在下载H02-30密码496";
+                    F6.label提示框.Text = "正在下载H02-30密码496";
                     time_out_count = 0;
                 }
 
@@ -321,7 +320,7 @@ namespace 低压伺服调试软件
                 {
                     Form1.my_MessageBoxgrade = Form5.Show_Head.错误;
                     Form1.my_MessageBoxwarning = "H02-30密码496未下载进去，超时请重试";
-                    Instance.progressBar1.Value = 0;
+                    F6.progressBar1.Value = 0;
                     time_out_count = 0;
                     tick = 0;
                     reset_ing = false;
@@ -333,16 +332,16 @@ namespace 低压伺服调试软件
                 Form1.modbus_Down_Flag = 2;
                 Form1.modbus_Down_Addr = Sqlcode.funNameToAddr("H02_31");
                 Form1.modbus_Down_Value[0] = 1;
-                Instance.label提示框.Text = "正在下载H02-30选择项1";
+                F6.label提示框.Text = "正在下载H02-30选择项1";
 
                 return;
             }
 
             if (tick == 151)
             {
-                Instance.label提示框.ForeColor = Color.Green;
-                Instance.label提示框.Text = "一键恢复结束！！";
-                Instance.progressBar1.Value = 0;
+                F6.label提示框.ForeColor = Color.Green;
+                F6.label提示框.Text = "一键恢复结束！！";
+                F6.progressBar1.Value = 0;
                 time_out_count = 0;
                 tick = 0;
                 reset_ing = false;
@@ -351,14 +350,14 @@ namespace 低压伺服调试软件
         }
         private void Form6_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Closing is always cancelled and the form is only hidden, so Instance stays valid for
+            // Closing is always cancelled and the form is only hidden, so F6 stays valid for
             // the static step method. Cancelling the prompt keeps the run going.
             e.Cancel = true;
             if (reset_ing)
             {
                 if (MessageBox.Show("一键恢复还未结束，是否强制退出？", Form5.Show_Head.询问, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                 {
-                    Instance.progressBar1.Value = 0;
+                    F6.progressBar1.Value = 0;
                     time_out_count = 0;
                     tick = 0;
                     reset_ing = false;
@@ -368,7 +367,7 @@ namespace 低压伺服调试软件
             }
             else
             {
-                Instance.progressBar1.Value = 0;
+                F6.progressBar1.Value = 0;
                 time_out_count = 0;
                 tick = 0;
                 reset_ing = false;
