@@ -37,7 +37,7 @@ namespace 低压伺服调试软件
                 time_out_count = 0;
                 // The last step runs at tick 151, so the bar needs a Maximum of 151. Setting Value
                 // above Maximum throws.
-                progressBar1.Maximum = 150 + 1;
+                progressBar1.Maximum = 151;
             }
         }
 
@@ -116,7 +116,7 @@ namespace 低压伺服调试软件
                 return;
             }
 
-            if (tick == 3 + 1)
+            if (tick == 4)
             {
                 if (s_temp != "496")
                 {
@@ -139,7 +139,7 @@ namespace 低压伺服调试软件
                     return;
                 }
             }
-            else if (tick == (5))
+            else if (tick == 5)
             {
                 Form1.modbus_Down_Flag = 2;
                 Form1.modbus_Down_Addr = Sqlcode.funNameToAddr("H02_31");
@@ -167,7 +167,7 @@ namespace 低压伺服调试软件
                 return;
             }
 
-            if (tick == 33 + 1)
+            if (tick == 34)
             {
                 if (s_temp != "496")
                 {
@@ -214,7 +214,7 @@ namespace 低压伺服调试软件
                 return;
             }
 
-            if (tick == 63 + 1)
+            if (tick == 64)
             {
                 if (s_temp != "496")
                 {
@@ -233,7 +233,7 @@ namespace 低压伺服调试软件
                     return;
                 }
             }
-            else if (tick == (65))
+            else if (tick == 65)
             {
                 Form1.modbus_Down_Flag = 2;
                 Form1.modbus_Down_Addr = Sqlcode.funNameToAddr("H02_31");
@@ -261,7 +261,7 @@ namespace 低压伺服调试软件
                 return;
             }
 
-            if (tick == 93 + 1)
+            if (tick == 94)
             {
                 if (s_temp != "496")
                 {
@@ -308,7 +308,7 @@ namespace 低压伺服调试软件
                 return;
             }
 
-            if (tick == 123 + 1)
+            if (tick == 124)
             {
                 if (s_temp != "496")
                 {
