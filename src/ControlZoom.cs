@@ -51,8 +51,7 @@ namespace 低压伺服调试软件
         const int dgv1Columns数据类型Width = 100;
         const int dgv1Columns适用模式Width = 100;
         /// <summary>
-        /// This is the base font size for the grids. form1_Resize writes 9 out directly instead of
-        /// using this constant.
+        /// This is the base font size for the grids. form1_Resize scales it by newy.
         /// </summary>
         const int fontSize = 9;
 
@@ -1404,8 +1403,8 @@ namespace 低压伺服调试软件
             if (tree1expanded[1]) { Form1.F1.treeView参数选择.Nodes[0].Expand();  }//对树形组件进行子项目位置重定位
 
             //设置参数表格数据栏的字体大小跟随主界面大小变化
-            Form1.F1.dataGridView1.RowsDefaultCellStyle.Font = new Font("宋体", 9 * newy);
-            Form1.F1.dataGridView1.ColumnHeadersDefaultCellStyle.Font = new Font("宋体", 9 * newy);
+            Form1.F1.dataGridView1.RowsDefaultCellStyle.Font = new Font("宋体", fontSize * newy);
+            Form1.F1.dataGridView1.ColumnHeadersDefaultCellStyle.Font = new Font("宋体", fontSize * newy);
 
 
             //设置参数表格数据栏的宽度参数
@@ -1431,8 +1430,8 @@ namespace 低压伺服调试软件
 
 
             //设置参数表格数据栏的字体大小跟随主界面大小变化
-            Form1.F1.dataGridView2.ColumnHeadersDefaultCellStyle.Font = new Font("宋体", 9 * newy);
-            Form1.F1.dataGridView2.RowsDefaultCellStyle.Font = new Font("宋体", 9 * newy);
+            Form1.F1.dataGridView2.ColumnHeadersDefaultCellStyle.Font = new Font("宋体", fontSize * newy);
+            Form1.F1.dataGridView2.RowsDefaultCellStyle.Font = new Font("宋体", fontSize * newy);
 
 
             //根据字体的位置高度，单独拉动调整位置，根据宽度单独拉动错位
@@ -1452,8 +1451,8 @@ namespace 低压伺服调试软件
 
 
             //设置canopen显示框的字体大小跟随主界面大小变化
-            Form1.F1.dataGridView_301.RowsDefaultCellStyle.Font = new Font("宋体", 9 * newy);
-            Form1.F1.dataGridView_301.ColumnHeadersDefaultCellStyle.Font = new Font("宋体", 9 * newy);
+            Form1.F1.dataGridView_301.RowsDefaultCellStyle.Font = new Font("宋体", fontSize * newy);
+            Form1.F1.dataGridView_301.ColumnHeadersDefaultCellStyle.Font = new Font("宋体", fontSize * newy);
 
 
             //设置canopen显示框的宽度参数
@@ -1467,8 +1466,8 @@ namespace 低压伺服调试软件
 
 
             //设置canopen显示pdo-1框的字体大小跟随主界面大小变化
-            Form1.F1.dataGridView_pdo.RowsDefaultCellStyle.Font = new Font("宋体", 9 * newy);
-            Form1.F1.dataGridView_pdo.ColumnHeadersDefaultCellStyle.Font = new Font("宋体", 9 * newy);
+            Form1.F1.dataGridView_pdo.RowsDefaultCellStyle.Font = new Font("宋体", fontSize * newy);
+            Form1.F1.dataGridView_pdo.ColumnHeadersDefaultCellStyle.Font = new Font("宋体", fontSize * newy);
 
 
             //设置canopenpdo显示框的宽度参数
@@ -1487,8 +1486,8 @@ namespace 低压伺服调试软件
 
 
             //设置canopen显示框的字体大小跟随主界面大小变化
-            Form1.F1.dataGridView_402.RowsDefaultCellStyle.Font = new Font("宋体", 9 * newy);
-            Form1.F1.dataGridView_402.ColumnHeadersDefaultCellStyle.Font = new Font("宋体", 9 * newy);
+            Form1.F1.dataGridView_402.RowsDefaultCellStyle.Font = new Font("宋体", fontSize * newy);
+            Form1.F1.dataGridView_402.ColumnHeadersDefaultCellStyle.Font = new Font("宋体", fontSize * newy);
 
 
             //设置canopen显示框的宽度参数

@@ -725,7 +725,7 @@ namespace 低压伺服调试软件
                                     backgroundWorker2.ReportProgress(0, 3);
                                     return;
                                 }
-                                else if (modbus.modbus_Tx_Status == (ushort)4)
+                                else if (modbus.modbus_Tx_Status == 4)
                                 {
                                     // 表示通讯超时
                                     backgroundWorker2.ReportProgress(0, 4);

@@ -218,17 +218,17 @@ namespace 低压伺服调试软件
             }
             // The last two columns of the option table are left out of the lists. Every column
             // name must have at least two characters, or Substring throws.
-            for (int i = 0; i < Sqlcode.combxTabel.Columns.Count - 2; i++)      //通过行号，把列表内容中中文/英文+选项内容写入Combox_DG，列数为combxTab1e的列数-2
+            for (int i = 0; i < Sqlcode.combxTabel.Columns.Count - 2; i++)      //通过行号，把列表内容中中文/英文+选项内容写入Combox_DG，列数为combxTabel的列数-2
             {
                 if (Sqlcode.combxTabel.Rows[row_Id][i].ToString() != "")       //选项为空，无需写入
                 {
                     // Only columns whose name begins with the prefix for the current language
                     // supply options. Empty cells are skipped, so options may have gaps.
-                    if (Form5.Language_sel == "cn" && Sqlcode.combxTabel.Columns[i].ColumnName.ToString().Substring(0, 2) == "中文")
+                    if (Form5.Language_sel == "cn" && Sqlcode.combxTabel.Columns[i].ColumnName.Substring(0, 2) == "中文")
                     {
                         Form1.F1.combox_dg.Items.Add(Sqlcode.combxTabel.Rows[row_Id][i].ToString());
                     }
-                    if (Form5.Language_sel == "en" && Sqlcode.combxTabel.Columns[i].ColumnName.ToString().Substring(0, 2) == "英文")
+                    if (Form5.Language_sel == "en" && Sqlcode.combxTabel.Columns[i].ColumnName.Substring(0, 2) == "英文")
                     {
                         Form1.F1.combox_dg.Items.Add(Sqlcode.combxTabel.Rows[row_Id][i].ToString());
                     }
@@ -705,8 +705,8 @@ namespace 低压伺服调试软件
             // Each status word is written as binary and padded to ten digits, and the last digit
             // is DI1/DO1. For example, 5 becomes "0000000101": DI1 on, DI2 off, DI3 on. A negative
             // value gives 32 digits, and only the last five are used.
-            string H0B_03 = Convert.ToString((Int32)Convert.ToInt32(Form1.F1.dataGridView1.Rows[Sqlcode.H0B_03].Cells[Form5.Param_TB_Column_Name.当前值].Value), 2).PadLeft(10, '0');
-            string H0B_05 = Convert.ToString((Int32)Convert.ToInt32(Form1.F1.dataGridView1.Rows[Sqlcode.H0B_05].Cells[Form5.Param_TB_Column_Name.当前值].Value), 2).PadLeft(10, '0');
+            string H0B_03 = Convert.ToString(Convert.ToInt32(Form1.F1.dataGridView1.Rows[Sqlcode.H0B_03].Cells[Form5.Param_TB_Column_Name.当前值].Value), 2).PadLeft(10, '0');
+            string H0B_05 = Convert.ToString(Convert.ToInt32(Form1.F1.dataGridView1.Rows[Sqlcode.H0B_05].Cells[Form5.Param_TB_Column_Name.当前值].Value), 2).PadLeft(10, '0');
 
             //输入状态灯
             lamp(Form1.F1.DI1输入状态灯, H0B_03.Substring(H0B_03.Length - 1, 1));

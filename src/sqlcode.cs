@@ -801,7 +801,7 @@ namespace 低压伺服调试软件
             // The last block takes whatever registers are left. With a total of 250 and blocks of
             // 101 and 99, the tail is 50. Because this always runs, Registerlength ends up with
             // exactly one more entry than the number of boundaries that were crossed.
-            Registerlength.Add((ushort)((ushort)dgvAll_Registerlength - count_p));
+            Registerlength.Add((ushort)(dgvAll_Registerlength - count_p));
 
         }
         public static void show_param_set_group()//根据所选debug种类加载参数列表树形框
