@@ -120,7 +120,7 @@ namespace 低压伺服调试软件
         }
 
         /// <summary>
-        /// Appends one sample per channel. Once the X range is full, it redraws the last cahrtX
+        /// Appends one sample per channel. Once the X range is full, it redraws the last chartX
         /// samples so the curves scroll left.
         /// </summary>
         public static void chart_start()
@@ -142,12 +142,12 @@ namespace 低压伺服调试软件
                 value2 = Convert.ToInt32(Form1.F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf(ParamName)].Cells[Form5.Param_TB_Column_Name.当前值].Value);
             }
             //计算X轴范围;
-            double cahrtX = Form1.F1.chart1.ChartAreas[0].AxisX.Maximum - Form1.F1.chart1.ChartAreas[0].AxisX.Minimum + 1;
+            double chartX = Form1.F1.chart1.ChartAreas[0].AxisX.Maximum - Form1.F1.chart1.ChartAreas[0].AxisX.Minimum + 1;
             //往绘图List填数据;
             s1_list_value.Add(value1);
             s2_list_value.Add(value2);
             //XY填数据;
-            if (x_count <= cahrtX)
+            if (x_count <= chartX)
             {
                 //数据增加到线条中;
                 if (Form1.F1.checkBox通道1使能.Checked)
@@ -164,7 +164,7 @@ namespace 低压伺服调试软件
             // With an axis from 0 to 50, calls 1 to 52 draw x = 0..51 and leave x_count at 52.
             // From then on, each call drops the oldest sample, leaving 51 in each list, and
             // redraws x = 0..50.
-            if (x_count > cahrtX)
+            if (x_count > chartX)
             {
                 //清数据;
                 Form1.F1.chart1.Series[0].Points.Clear();
@@ -172,9 +172,9 @@ namespace 低压伺服调试软件
                 //删除列表;
                 s1_list_value.RemoveAt(0);
                 s2_list_value.RemoveAt(0);
-                // After RemoveAt, each list holds exactly cahrtX entries, so indexes 0 to cahrtX-1
+                // After RemoveAt, each list holds exactly chartX entries, so indexes 0 to chartX-1
                 // are in range.
-                for (int i = 0; i < cahrtX; i++)
+                for (int i = 0; i < chartX; i++)
                 {
                     if (Form1.F1.checkBox通道1使能.Checked)
                     {
