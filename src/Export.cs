@@ -29,11 +29,11 @@ namespace 低压伺服调试软件
         }
         public static void Dg_To_Csv(DataGridView dataGridView1)
 		{
-            bool flag;
-            string text;
+            bool isChinese;
+            string funName;
             FileStream fileStream;
             StreamWriter streamWriter;
-            string text3;
+            string header;
             if (dataGridView1.ColumnCount == 0 || dataGridView1.RowCount == 0)
 			{
 				Form1.my_MessageBoxgrade = Form5.Show_Head.错误;
@@ -41,13 +41,12 @@ namespace 低压伺服调试软件
 			}
 			else
 			{
-				string @string = Form5.Show_Text.AIMtor参数文件;
 				SaveFileDialog saveFileDialog = new SaveFileDialog();
 				saveFileDialog.DefaultExt = "csv";
 				saveFileDialog.Filter = "CSV文件(*.csv)|*.csv";
 				saveFileDialog.RestoreDirectory = true;
 				saveFileDialog.Title = Form5.Show_Text.CSV文件保存路径;
-				saveFileDialog.FileName = @string + DateTime.Now.ToString("yyyyMMdd");
+				saveFileDialog.FileName = Form5.Show_Text.AIMtor参数文件 + DateTime.Now.ToString("yyyyMMdd");
 				if (saveFileDialog.ShowDialog() != DialogResult.OK)
 				{
 					return;
@@ -65,68 +64,67 @@ namespace 低压伺服调试软件
 						// data row adds one more, so after n rows Value reaches n + 1.
 						Form1.F1.progressBar1.Maximum = dataGridView1.Rows.Count + 1;
 						Form1.F1.progressBar1.Visible = true;
-						text3 = "";
+						header = "";
 						// Columns 0 to 2 are never exported; output starts at index 3.
-						int num = 3;
-						while (num < dataGridView1.Columns.Count)
+						int headCol = 3;
+						while (headCol < dataGridView1.Columns.Count)
 						{
-							flag = Tab0.IsChineseReg(dataGridView1.Columns[num].Name);
+							isChinese = Tab0.IsChineseReg(dataGridView1.Columns[headCol].Name);
 							// In "cn" mode only columns whose name IsChineseReg accepts are kept,
 							// in "en" mode only the others, and any other language keeps all of
 							// them. The same test is repeated for each row, so data cells line up
 							// with the header.
-							if ((Form5.Language_sel != "cn" || flag) && (Form5.Language_sel != "en" || !flag))
+							if ((Form5.Language_sel != "cn" || isChinese) && (Form5.Language_sel != "en" || !isChinese))
 							{
-								text3 += dataGridView1.Columns[num].Name;
+								header += dataGridView1.Columns[headCol].Name;
 								// The comma is decided by the grid's last column index, not the
 								// last kept column. If the last column is filtered out, every line
 								// ends with a trailing comma.
-								if (num < dataGridView1.Columns.Count - 1)
+								if (headCol < dataGridView1.Columns.Count - 1)
 								{
-									text3 += ",";
+									header += ",";
 								}
 								Form1.F1.progressBar1.Value = 1;
 							}
-							num++;
+							headCol++;
 						}
-						streamWriter.WriteLine(text3);
-						string text2 = Form1.F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("H02_30")].Cells[Form5.Param_TB_Column_Name.当前值].Value.ToString();
-						int num2 = 0;
-						while (num2 < dataGridView1.RowCount)
+						streamWriter.WriteLine(header);
+						string password = Form1.F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("H02_30")].Cells[Form5.Param_TB_Column_Name.当前值].Value.ToString();
+						int row = 0;
+						while (row < dataGridView1.RowCount)
 						{
-							dataGridView1.Rows[num2].Cells[Form5.Param_TB_Column_Name.功能编号].Value.ToString().Substring(0, 3);
-							text = dataGridView1.Rows[num2].Cells[Form5.Param_TB_Column_Name.功能编号].Value.ToString();
-							string text4 = dataGridView1.Rows[num2].Cells[Form5.Param_TB_Column_Name.修改方式].Value.ToString();
-							string text5 = dataGridView1.Rows[num2].Cells[Form5.Param_TB_Column_Name.出厂值].Value.ToString();
-							string text6 = "";
-							int num3 = 3;
-							while (num3 < dataGridView1.Columns.Count)
+							dataGridView1.Rows[row].Cells[Form5.Param_TB_Column_Name.功能编号].Value.ToString().Substring(0, 3);
+							funName = dataGridView1.Rows[row].Cells[Form5.Param_TB_Column_Name.功能编号].Value.ToString();
+							string modifyMode = dataGridView1.Rows[row].Cells[Form5.Param_TB_Column_Name.修改方式].Value.ToString();
+							string factoryValue = dataGridView1.Rows[row].Cells[Form5.Param_TB_Column_Name.出厂值].Value.ToString();
+							string line = "";
+							int col = 3;
+							while (col < dataGridView1.Columns.Count)
 							{
-								flag = Tab0.IsChineseReg(dataGridView1.Columns[num3].Name);
-								if ((Form5.Language_sel != "cn" || flag) && (Form5.Language_sel != "en" || !flag))
+								isChinese = Tab0.IsChineseReg(dataGridView1.Columns[col].Name);
+								if ((Form5.Language_sel != "cn" || isChinese) && (Form5.Language_sel != "en" || !isChinese))
 								{
-									string text7 = dataGridView1.Rows[num2].Cells[num3].Value.ToString();
+									string field = dataGridView1.Rows[row].Cells[col].Value.ToString();
 									// CSV quoting: inner quotes are doubled first, then the whole
 									// field is wrapped when it contains a comma, quote, CR or LF.
 									// For example, a,"b becomes "a,""b".
-									text7 = text7.Replace("\"", "\"\"");
-									if (text7.Contains(',') || text7.Contains('"') || text7.Contains('\r') || text7.Contains('\n'))
+									field = field.Replace("\"", "\"\"");
+									if (field.Contains(',') || field.Contains('"') || field.Contains('\r') || field.Contains('\n'))
 									{
-										text7 = string.Format("\"{0}\"", text7);
+										field = string.Format("\"{0}\"", field);
 									}
-									text6 += text7;
-									if (num3 < dataGridView1.Columns.Count - 1)
+									line += field;
+									if (col < dataGridView1.Columns.Count - 1)
 									{
-										text6 += ",";
+										line += ",";
 									}
 								}
-								num3++;
+								col++;
 							}
 							Thread.Sleep(20);
-							ProgressBar progressBar = Form1.F1.progressBar1;
-							progressBar.Value++;
-							streamWriter.WriteLine(text6);
-							num2++;
+							Form1.F1.progressBar1.Value++;
+							streamWriter.WriteLine(line);
+							row++;
 						}
 						Form1.F1.progressBar1.Visible = false;
 						Form1.my_MessageBoxgrade = Form5.Show_Head.通知;
@@ -177,49 +175,47 @@ namespace 低压伺服调试软件
                         Form1.F1.progressBar1.Value = 0;
                         Form1.F1.progressBar1.Maximum = dataGridView1.Rows.Count + 1;
                         Form1.F1.progressBar1.Visible = true;
-                        bool flag2 = false;
+                        bool headerRead = false;
                         try
                         {
-                            string text;
-                            while ((text = streamReader.ReadLine()) != null)
+                            string line;
+                            while ((line = streamReader.ReadLine()) != null)
                             {
-                                if (!(text == ""))
+                                if (line != "")
                                 {
                                     // csv拆分 undoes the quoting written by Dg_To_Csv, so a quoted
                                     // field that contains a comma stays one cell, without its
                                     // surrounding quotes.
-                                    string[] array = csv拆分(text);
-                                    int num = array.Length;
+                                    string[] fields = csv拆分(line);
+                                    int count = fields.Length;
                                     // The first non-empty line supplies the column names. Blank
                                     // lines are skipped before this test, so they never become the
                                     // header.
-                                    if (!flag2)
+                                    if (!headerRead)
                                     {
-                                        flag2 = true;
-                                        for (int i = 0; i < num; i++)
+                                        headerRead = true;
+                                        for (int i = 0; i < count; i++)
                                         {
-                                            DataColumn dataColumn = new DataColumn(array[i]);
+                                            DataColumn dataColumn = new DataColumn(fields[i]);
                                             Export.csv_file_info_tabel.Columns.Add(dataColumn);
                                         }
                                     }
                                     else
                                     {
                                         DataRow dataRow = Export.csv_file_info_tabel.NewRow();
-                                        for (int j = 0; j < num; j++)
+                                        for (int j = 0; j < count; j++)
                                         {
                                             // If a data line has more fields than the header,
                                             // dataRow[j] throws and the import stops in the catch.
-                                            dataRow[j] = array[j];
+                                            dataRow[j] = fields[j];
                                         }
                                         Export.csv_file_info_tabel.Rows.Add(dataRow);
-                                        ProgressBar progressBar;
                                         // The bar is sized from the grid's row count, not the
                                         // file's, so it is capped here to avoid setting Value
                                         // above Maximum.
                                         if (Form1.F1.progressBar1.Value < Form1.F1.progressBar1.Maximum)
                                         {
-                                            progressBar = Form1.F1.progressBar1;
-                                            progressBar.Value++;
+                                            Form1.F1.progressBar1.Value++;
                                         }
                                         Thread.Sleep(20);
                                     }
@@ -228,28 +224,27 @@ namespace 低压伺服调试软件
 
                             fileStream.Close();
                             streamReader.Close();
-                            string text2 = Form1.F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("H02_30")].Cells[Form5.Param_TB_Column_Name.当前值].Value.ToString();
+                            string password = Form1.F1.dataGridView1.Rows[Sqlcode.dgvAllParamName_Id.IndexOf("H02_30")].Cells[Form5.Param_TB_Column_Name.当前值].Value.ToString();
                             int k = 0;
                             while (k < Export.csv_file_info_tabel.Rows.Count)
                             {
-                                string text3 = Export.csv_file_info_tabel.Rows[k][Form5.Param_TB_Column_Name.功能编号].ToString();
-                                string text4 = Export.csv_file_info_tabel.Rows[k][Form5.Param_TB_Column_Name.修改方式].ToString();
-                                int num3 = Sqlcode.dgvAllParamName_Id.IndexOf(text3);
+                                string funName = Export.csv_file_info_tabel.Rows[k][Form5.Param_TB_Column_Name.功能编号].ToString();
+                                string modifyMode = Export.csv_file_info_tabel.Rows[k][Form5.Param_TB_Column_Name.修改方式].ToString();
+                                int row = Sqlcode.dgvAllParamName_Id.IndexOf(funName);
                                 // Only rows whose function number exists in dgvAllParamName_Id are
                                 // applied, and rows marked 仅显示 in the file are skipped.
-                                if (num3 != -1 && !(text4 == Form5.Param_att_Text.仅显示))
+                                if (row != -1 && modifyMode != Form5.Param_att_Text.仅显示)
                                 {
-                                    string text5 = dataGridView1.Rows[num3].Cells[Form5.Param_TB_Column_Name.出厂值].Value.ToString();
+                                    string factoryValue = dataGridView1.Rows[row].Cells[Form5.Param_TB_Column_Name.出厂值].Value.ToString();
                                     // When H02_30 equals "496", every matched row is written.
                                     // Otherwise H00 and H01 rows, and rows whose 设置值 shows "---",
                                     // keep their current value.
-                                    if (!(text2 != "496") || (!(text3.Substring(0, 3) == "H00") && !(text3.Substring(0, 3) == "H01") && !(dataGridView1.Rows[num3].Cells[Form5.Param_TB_Column_Name.设置值].Value.ToString() == "---")))
+                                    if (password == "496" || (funName.Substring(0, 3) != "H00" && funName.Substring(0, 3) != "H01" && dataGridView1.Rows[row].Cells[Form5.Param_TB_Column_Name.设置值].Value.ToString() != "---"))
                                     {
                                         // getColumn must name a header column of the file; an
                                         // unknown name throws and is reported in the catch, after
                                         // earlier rows have already been written.
-                                        string text6 = Export.csv_file_info_tabel.Rows[k][getColumn].ToString();
-                                        dataGridView1.Rows[num3].Cells[Form5.Param_TB_Column_Name.设置值].Value = text6;
+                                        dataGridView1.Rows[row].Cells[Form5.Param_TB_Column_Name.设置值].Value = Export.csv_file_info_tabel.Rows[k][getColumn].ToString();
                                     }
                                 }
                                 k++;
@@ -299,34 +294,31 @@ namespace 低压伺服调试软件
                     version_info_tabel.Clear();
                     version_info_tabel.Reset();
 
-                    bool flag = false;
+                    bool headerRead = false;
                     try
                     {
-                        string text;
-                        while ((text = streamReader.ReadLine()) != null)
+                        string line;
+                        while ((line = streamReader.ReadLine()) != null)
                         {
-                            if (!(text == ""))
+                            if (line != "")
                             {
-                                string[] array = text.Split(new char[]
+                                string[] fields = line.Split(',');
+                                int count = fields.Length;
+                                if (!headerRead)
                                 {
-                                    ','
-                                });
-                                int num = array.Length;
-                                if (!flag)
-                                {
-                                    flag = true;
-                                    for (int i = 0; i < num; i++)
+                                    headerRead = true;
+                                    for (int i = 0; i < count; i++)
                                     {
-                                        DataColumn dataColumn = new DataColumn(array[i]);
+                                        DataColumn dataColumn = new DataColumn(fields[i]);
                                         version_info_tabel.Columns.Add(dataColumn);
                                     }
                                 }
                                 else
                                 {
                                     DataRow dataRow = version_info_tabel.NewRow();
-                                    for (int j = 0; j < num; j++)
+                                    for (int j = 0; j < count; j++)
                                     {
-                                        dataRow[j] = array[j];
+                                        dataRow[j] = fields[j];
                                     }
                                     version_info_tabel.Rows.Add(dataRow);
                                     Thread.Sleep(20);
