@@ -562,7 +562,7 @@ namespace 低压伺服调试软件
         #endregion
 
         #region //------Tab3按键响应函数---------complete--------//
-        private void buttonCom扫描_Click(object sender, EventArgs e)
+        internal void buttonCom扫描_Click(object sender, EventArgs e)
         {
             F1.combox串口名称.Items.Clear();
             F1.combox串口名称.Items.AddRange(System.IO.Ports.SerialPort.GetPortNames());

@@ -1,5 +1,4 @@
 using System;
-using System.IO.Ports;
 using System.Text.RegularExpressions;
 
 //此类面向调试助手的通讯设置TAB页
@@ -16,12 +15,7 @@ namespace 低压伺服调试软件
 
         public static void tb0_Init()
         {
-            Form1.F1.combox串口名称.Items.Clear();
-            Form1.F1.combox串口名称.Items.AddRange(SerialPort.GetPortNames());
-            if (Form1.F1.combox串口名称.Items.Count > 0)
-            {
-                Form1.F1.combox串口名称.Text = Form1.F1.combox串口名称.Items[0].ToString();
-            }
+            Form1.F1.buttonCom扫描_Click(null, null);      //串口列表与“扫描串口”按钮相同
             Form1.F1.combox波特率.Items.AddRange(baudRates);
             Form1.F1.combox波特率min.Items.AddRange(baudRates);
             Form1.F1.combox波特率max.Items.AddRange(baudRates);
